@@ -39,10 +39,9 @@ namespace coil.ClassLib
         public int 外径(double 重量,double 宽度,int 内径,double 密度 = 7.85)
         {
            double nn =  内径/2.0/1000;
-           // For example 10 t, width 1250, bore 508 gives 10/7.85/1250/1000 ≈ 1.019e-6 plus
-           // 0.2026. The weight term is divided by 1000 rather than multiplied, so it barely
-           // changes the result, which stays near the inner diameter.
-           double S = 重量/密度/宽度/1000 + nn*nn*Math.PI;
+           // For example 10 t, width 1250, bore 508 gives 10/7.85/1250*1000 ≈ 1.0191 plus
+           // 0.2027, an outer diameter of 1247.
+           double S = 重量/密度/宽度*1000 + nn*nn*Math.PI;
            double re = Math.Sqrt(S/Math.PI)*2;
            return Convert.ToInt32(re*1000);
         }

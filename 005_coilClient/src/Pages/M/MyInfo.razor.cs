@@ -305,7 +305,7 @@ namespace coil.Client.Pages.M
                 string[] hiden=new string[] { "入库单","时间","部件","状态","含税单价","金额","重量" };
                 // Fields are filtered out by their display text. If any of these labels is renamed
                 // on RegcorpModel, that field shows up in the dialog again.
-                var items = EditorItem<RegcorpModel>.GenerateEditorItems().Where(p=>!hiden.Contains(p.Text)).ToArray();
+                var items = BootstrapBlazor.Components.Utility.GenerateEditorItems<RegcorpModel>().Where(p=>!hiden.Contains(p.Text)).ToArray();
                 var option = new EditDialogOption<RegcorpModel>()
                 {
                     Title = "新建公司",
@@ -320,7 +320,7 @@ namespace coil.Client.Pages.M
                         refreshme();
                         return Task.CompletedTask;
                     },
-                    OnSaveAsync = (EditContext) =>
+                    OnEditAsync = (EditContext) =>
                     {
                         var i = 0;
                         // A code that is already present in the local corplist is rejected before

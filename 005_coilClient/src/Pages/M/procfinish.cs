@@ -775,7 +775,7 @@ namespace coil.Client.Pages.M
                                 "库存类型"
                         };
                                 //生成添加菜单
-                                var items = EditorItem<coil.ClassLib.库存Model>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                                var items = BootstrapBlazor.Components.Utility.GenerateEditorItems<coil.ClassLib.库存Model>().Where(p => !hiden.Contains(p.Text)).ToArray();
                                 foreach (var m in items)
                                 {
                                     var t = m.GetFieldName();
@@ -796,7 +796,7 @@ namespace coil.Client.Pages.M
                                     return Task.CompletedTask;
                                 };
                                 //设置保存
-                                option.OnSaveAsync = (context) =>
+                                option.OnEditAsync = (context) =>
                                 {
                                     int r = 0;
                                     r = g.put<int>("dbadd", new
@@ -865,7 +865,7 @@ namespace coil.Client.Pages.M
                                 "库存类型"
                         };
                             //生成添加菜单
-                            var items = EditorItem<coil.ClassLib.库存Model>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                            var items = BootstrapBlazor.Components.Utility.GenerateEditorItems<coil.ClassLib.库存Model>().Where(p => !hiden.Contains(p.Text)).ToArray();
                             foreach (var item in items)
                             {
                                 var name = item.GetFieldName();
@@ -885,7 +885,7 @@ namespace coil.Client.Pages.M
                                 return Task.CompletedTask;
                             };
                             //设置保存
-                            option.OnSaveAsync = (context) =>
+                            option.OnEditAsync = (context) =>
                             {
                                 int r = 0;
 

@@ -363,7 +363,7 @@ namespace coil.Client.Pages.Materials
                             // from editing here.
                             string[] hiden = { "入库单", "时间", "部件", "状态", "含税单价", "金额","重量","数量"
                         };
-                            var items = EditorItem<coil.ClassLib.scanlist>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                            var items = BootstrapBlazor.Components.Utility.GenerateEditorItems<coil.ClassLib.scanlist>().Where(p => !hiden.Contains(p.Text)).ToArray();
                             foreach (var m in items)
                             {
                                 switch (m.GetFieldName())
@@ -391,7 +391,7 @@ namespace coil.Client.Pages.Materials
                                     g.gdata.haspopup = false;
                                     return Task.CompletedTask;
                                 },
-                                OnSaveAsync = context =>
+                                OnEditAsync = context =>
                                 {
                                     int rvalue = 0;
                                     if (!string.IsNullOrEmpty(scan.carno))
@@ -438,7 +438,7 @@ namespace coil.Client.Pages.Materials
                         {
                             g.gdata.haspopup = true;
                             string[] hiden = { "入库单", "时间", "部件", "状态", "含税单价", "金额", "数量", "重量" };
-                            var items = EditorItem<coil.ClassLib.scanlist>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                            var items = BootstrapBlazor.Components.Utility.GenerateEditorItems<coil.ClassLib.scanlist>().Where(p => !hiden.Contains(p.Text)).ToArray();
                             foreach (var m in items)
                             {
                                 switch (m.GetFieldName())
@@ -464,7 +464,7 @@ namespace coil.Client.Pages.Materials
                                     fillstock();
                                     g.gdata.haspopup = false; return Task.CompletedTask;
                                 },
-                                OnSaveAsync = context =>
+                                OnEditAsync = context =>
                                 {
                                     int rvalue = 0;
                                     if (!string.IsNullOrEmpty(scan.carno))
@@ -524,7 +524,7 @@ namespace coil.Client.Pages.Materials
                             // Fields are hidden by their display Text, not by property name.
                             // Renaming a display label makes that field appear in the dialog.
                             string[] hiden = { "品种", "产品号", "uuid", "ScanId", "采购单号", "入库单", "半成品号", "加工指令", "工程序号", "捆包号", "生产线", "客户", "炉号", "镀层", "投产", "类别", "入库日期", "制单日期", "所有者", "库区", "库位", "出库指令", "出库日期", "单价", "原值", "毛利", "销售单", "记账日期", "等级", "原料号", "指令的原料号", "分割号", "部件", "库存类型" };
-                            var items = EditorItem<coil.ClassLib.库存Model>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                            var items = BootstrapBlazor.Components.Utility.GenerateEditorItems<coil.ClassLib.库存Model>().Where(p => !hiden.Contains(p.Text)).ToArray();
                             foreach (var m in items)
                             {
                                 switch (m.GetFieldName())
@@ -552,7 +552,7 @@ namespace coil.Client.Pages.Materials
                                     InvokeAsync(StateHasChanged);
                                     return Task.CompletedTask;
                                 },
-                                OnSaveAsync = context =>
+                                OnEditAsync = context =>
                                 {
                                     int rvalue = 0;
                                     if (scan != null)
@@ -604,7 +604,7 @@ namespace coil.Client.Pages.Materials
                     case "edits":
                         {
                             string[] hiden = { "品种", "产品号", "uuid", "ScanId", "采购单号", "入库单", "半成品号", "加工指令", "工程序号", "捆包号", "生产线", "客户", "炉号", "镀层", "投产", "类别", "入库日期", "制单日期", "所有者", "库区", "库位", "出库指令", "出库日期", "单价", "原值", "毛利", "销售单", "记账日期", "等级", "原料号", "指令的原料号", "分割号", "部件", "库存类型" };
-                            var items = EditorItem<coil.ClassLib.库存Model>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                            var items = BootstrapBlazor.Components.Utility.GenerateEditorItems<coil.ClassLib.库存Model>().Where(p => !hiden.Contains(p.Text)).ToArray();
                             foreach (var m in items)
                             {
                                 switch (m.GetFieldName())
@@ -620,7 +620,7 @@ namespace coil.Client.Pages.Materials
                                 }
                             }
                             // This applies the same packing as in adds, so the combined
-                            // AutoComplete shows the current values. OnSaveAsync splits them back.
+                            // AutoComplete shows the current values. OnEditAsync splits them back.
                             if (stock.材质.IndexOf("|") < 0)
                             {
                                 stock.材质 = stock.品种 + "|" + stock.材质;
@@ -640,7 +640,7 @@ namespace coil.Client.Pages.Materials
                                     InvokeAsync(StateHasChanged);
                                     return Task.CompletedTask;
                                 },
-                                OnSaveAsync = context =>
+                                OnEditAsync = context =>
                                 {
                                     int rvalue = 0;
                                     // This unpacks "品种|材质" back into two fields before saving. It
