@@ -1,3 +1,5 @@
+using Microsoft.Maui.Controls;
+
 namespace coil.Client;
 
 public partial class MainPage : ContentPage

@@ -27,7 +27,7 @@ public static class MauiProgram
 		builder.Services.AddSingleton<DialogService>();
 		builder.Services.AddSingleton(sp => new HttpClient
 		{
-			BaseAddress = new Uri("https://server.example")
+			BaseAddress = new Uri(Environment.GetEnvironmentVariable("COIL_SERVER") ?? "https://server.example")
 		});
 		builder.Services.AddBootstrapBlazor();
 		builder.Services.AddSingleton<ILocalStorageService, LocalStorageService>();

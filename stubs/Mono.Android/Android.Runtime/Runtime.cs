@@ -27,6 +27,14 @@ namespace Android.Runtime
 		public int ApiSince { get; set; }
 	}
 
+	// Names the Java annotation a bound attribute class stands for.
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Field, AllowMultiple = true)]
+	public sealed class AnnotationAttribute : Attribute
+	{
+		public AnnotationAttribute (string javaName) { JavaName = javaName; }
+		public string JavaName { get; }
+	}
+
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
 	public sealed class GeneratedEnumAttribute : Attribute { }
 
@@ -155,6 +163,12 @@ namespace Android.Runtime
 	{
 		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.GetValue (handle, transfer) as ICollection<T>;
 		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => JNIEnv.NewValue (items == null ? null : new HashSet<T> (items));
+	}
+
+	public static class JavaDictionary<K, V> where K : notnull
+	{
+		public static IDictionary<K, V>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.GetValue (handle, transfer) as IDictionary<K, V>;
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? dictionary) => JNIEnv.NewValue (dictionary == null ? null : new Dictionary<K, V> (dictionary));
 	}
 
 	public static class JavaDictionary

@@ -68,19 +68,23 @@ namespace Java.Lang
 		public static Object? GetObject (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
 			=> GetObject<Object> (handle, transfer);
 
-		// The Invoker that the interface's Register attribute names (its connector), else <Name>Invoker beside it.
-		static Type? FindInvoker (Type type)
-		{
-			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-			var names = new [] { reg?.Connector, type.FullName + "Invoker" };
-			foreach (var name in names.Where (n => !string.IsNullOrEmpty (n))) {
-				var found = type.Assembly.GetType (name!) ??
-					AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name!)).FirstOrDefault (t => t != null);
-				if (found != null && type.IsAssignableFrom (found))
+		static readonly ConcurrentDictionary<Type, Type?> invokers = new ConcurrentDictionary<Type, Type?> ();
+
+		// The Invoker that the interface's Register attribute names (its connector), else <Name>Invoker beside it,
+		// else the concrete class in the same assembly that implements it and is registered with the same Java name.
+		static Type? FindInvoker (Type type) => invokers.GetOrAdd (type, t => {
+			var reg = t.GetCustomAttribute<RegisterAttribute> (false);
+			foreach (var name in new [] { reg?.Connector, t.FullName + "Invoker" }) {
+				if (string.IsNullOrEmpty (name))
+					continue;
+				var found = t.Assembly.GetType (name) ??
+					AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name)).FirstOrDefault (f => f != null);
+				if (found != null && !found.IsAbstract && t.IsAssignableFrom (found))
 					return found;
 			}
-			return null;
-		}
+			return reg == null ? null : t.Assembly.GetTypes ().FirstOrDefault (f => !f.IsAbstract && t.IsAssignableFrom (f) &&
+				f.GetCustomAttribute<RegisterAttribute> (false)?.Name == reg.Name);
+		});
 
 		public void Dispose ()
 		{

@@ -165,7 +165,7 @@ namespace Galvorio.Torrelio.Ads {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='hu']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='com.galvorio.torrelio.ads.hy']]"
 		[Register ("Code", "(Lcom/galvorio/torrelio/ads/hy;)V", "GetCode_Lcom_galvorio_torrelio_ads_hy_Handler:Galvorio.Torrelio.Ads.IHuInvoker, Galvorio.Torrelio.AdsBase")]
-		void Code (global::Galvorio.Torrelio.Ads.Hy p0);
+		void Code (global::Galvorio.Torrelio.Ads.AdStatusListener p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='hu']/method[@name='V' and count(parameter)=0]"
 		[Register ("V", "()V", "GetVHandler:Galvorio.Torrelio.Ads.IHuInvoker, Galvorio.Torrelio.AdsBase")]

@@ -102,7 +102,7 @@ namespace Galvorio.Torrelio.Ads {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent as a Java null. Otherwise the wrapper's existing handle
 				// is passed as is, with no new reference.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable)p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.AdCodeHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

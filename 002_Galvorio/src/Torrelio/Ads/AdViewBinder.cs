@@ -51,7 +51,7 @@ namespace Galvorio.Torrelio.Ads {
 		static Delegate? cb_Z;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='gi']/constructor[@name='gi' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.galvorio.torrelio.ads.gh']]"
 		[Register (".ctor", "(Landroid/view/View;Lcom/galvorio/torrelio/ads/gh;)V", "")]
-		public unsafe AdViewBinder (global::Android.Views.View? p0, global::Galvorio.Torrelio.Ads.IViewCallback? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AdViewBinder (global::Android.Views.View? p0, global::Galvorio.Torrelio.Ads.IGh? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Set when construction starts on the Java side. Returning keeps one Java object per
 			// peer.

@@ -520,7 +520,7 @@ namespace Galvorio.Torrelio.Ads
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The list wrapper is built with DoNotTransfer because the JNI frame owns the incoming
 			// reference.
-			global::System.Collections.Generic.IList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.AdMetadata> p1 = global::Android.Runtime.JavaList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.AdMetadata>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.A> p1 = global::Android.Runtime.JavaList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.A>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Galvorio.Torrelio.Ads.ViewabilitySupport p2 = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.ViewabilitySupport> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0, p1, p2);
 		}
@@ -528,12 +528,12 @@ namespace Galvorio.Torrelio.Ads
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='gx']/method[@name='Code' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.List&lt;com.galvorio.ralvilin.ad.beans.metadata.A&gt;'] and parameter[3][@type='com.galvorio.torrelio.ads.hk']]"
 		[Register ("Code", "(Landroid/content/Context;Ljava/util/List;Lcom/galvorio/torrelio/ads/hk;)V", "GetCode_Landroid_content_Context_Ljava_util_List_Lcom_galvorio_torrelio_ads_hk_Handler")]
-		public virtual unsafe void Code (global::Android.Content.Context p0, global::System.Collections.Generic.IList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.AdMetadata> p1, global::Galvorio.Torrelio.Ads.ViewabilitySupport p2)
+		public virtual unsafe void Code (global::Android.Content.Context p0, global::System.Collections.Generic.IList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.A> p1, global::Galvorio.Torrelio.Ads.ViewabilitySupport p2)
 		{
 			const string __id = "Code.(Landroid/content/Context;Ljava/util/List;Lcom/galvorio/torrelio/ads/hk;)V";
 			// p1 is converted to a Java List local reference before the try, and that reference is
 			// owned here.
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.AdMetadata>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Galvorio.Ralvilin.Ad.Beans.Metadata.A>.ToLocalJniHandle (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);

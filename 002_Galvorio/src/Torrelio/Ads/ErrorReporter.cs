@@ -215,7 +215,7 @@ namespace Galvorio.Torrelio.Ads
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
 				// A null Throwable passes to Java as a null reference.
-				__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p3).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -258,7 +258,7 @@ namespace Galvorio.Torrelio.Ads
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (native_p1);
-				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

@@ -6,7 +6,7 @@ namespace Galvorio.Torrelio.Ads
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='hb']"
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/hb", DoNotGenerateAcw=true)]
-	public abstract class AdListener : global::Java.Lang.Object, IAdCallback2, IAdComponent {
+	public abstract class Hb : global::Java.Lang.Object, IAdCallback2, IAdComponent {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='hb']/method[@name='Code' and count(parameter)=0]"
 		[Register ("Code", "()V", "GetCodeHandler")]
@@ -40,11 +40,11 @@ namespace Galvorio.Torrelio.Ads
 
 		/// <summary>
 		/// The this-handle belongs to the JNI call frame, hence DoNotTransfer. GetObject returns
-		/// the existing managed peer, or an AdListenerInvoker when the Java object has none.
+		/// the existing managed peer, or an HbInvoker when the Java object has none.
 		/// </summary>
 		static void n_Code (IntPtr jnienv, IntPtr native__this)
 		{
-			Galvorio.Torrelio.Ads.AdListener __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.AdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Galvorio.Torrelio.Ads.Hb __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.Hb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Code ();
 		}
 #pragma warning restore 0169
@@ -60,7 +60,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_Code_Lcom_galvorio_torrelio_ads_hy_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			Galvorio.Torrelio.Ads.AdListener __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.AdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Galvorio.Torrelio.Ads.Hb __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.Hb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null argument from Java arrives here as null and is passed on to the override
 			// unchanged.
 			global::Galvorio.Torrelio.Ads.AdStatusListener p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.AdStatusListener> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -79,7 +79,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_V (IntPtr jnienv, IntPtr native__this)
 		{
-			Galvorio.Torrelio.Ads.AdListener __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.AdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Galvorio.Torrelio.Ads.Hb __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.Hb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnV ();
 		}
 #pragma warning restore 0169
@@ -95,7 +95,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_I (IntPtr jnienv, IntPtr native__this)
 		{
-			Galvorio.Torrelio.Ads.AdListener __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.AdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Galvorio.Torrelio.Ads.Hb __this = global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.Hb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnI ();
 		}
 #pragma warning restore 0169
@@ -104,7 +104,7 @@ namespace Galvorio.Torrelio.Ads
 		/// This binds the type to the Java class hb. Every name and signature string below is
 		/// resolved against that class.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/hb", typeof (AdListener));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/hb", typeof (Hb));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -130,11 +130,11 @@ namespace Galvorio.Torrelio.Ads
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected AdListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected Hb (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='hb']/constructor[@name='hb' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public unsafe AdListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Hb () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when Java code constructed the object and is now activating
 			// this managed peer. Creating a second Java instance at that point would leave one of
@@ -156,20 +156,20 @@ namespace Galvorio.Torrelio.Ads
 	}
 
 	/// <summary>
-	/// AdListenerInvoker is the concrete type used when a Java hb object with no managed peer
-	/// reaches .NET, because the abstract AdListener cannot be instantiated. It creates no Java
+	/// HbInvoker is the concrete type used when a Java hb object with no managed peer
+	/// reaches .NET, because the abstract Hb cannot be instantiated. It creates no Java
 	/// object of its own; each override forwards to the Java implementation.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/hb", DoNotGenerateAcw=true)]
-	internal class AdListenerInvoker : AdListener {
+	internal class HbInvoker : Hb {
 
-		public AdListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public HbInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		/// <summary>
 		/// The invoker has its own peer members keyed to its own type, so ThresholdType reports
-		/// AdListenerInvoker rather than AdListener.
+		/// HbInvoker rather than Hb.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/hb", typeof (AdListenerInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/hb", typeof (HbInvoker));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -528,7 +528,7 @@ namespace Galvorio.Torrelio.Ads
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='fw']"
 	[Register ("com/galvorio/torrelio/ads/fw", DoNotGenerateAcw=true)]
-	internal class IAdPlaybackListenerInvoker : global::Java.Lang.Object, IAdPlaybackListener {
+	internal class IAdPlaybackListenerInvoker : global::Java.Lang.Object, IFw {
 
 		/// <summary>
 		/// Same reference scheme as the other invokers in this file.
@@ -539,9 +539,9 @@ namespace Galvorio.Torrelio.Ads
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		public static IAdPlaybackListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IFw GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<IAdPlaybackListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<IFw> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -583,7 +583,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_Code (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.IAdPlaybackListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Code ();
+			global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.IFw> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Code ();
 		}
 #pragma warning restore 0169
 
@@ -609,7 +609,7 @@ namespace Galvorio.Torrelio.Ads
 		/// </summary>
 		static void n_Code_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.IAdPlaybackListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Code (p0);
+			global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.IFw> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Code (p0);
 		}
 #pragma warning restore 0169
 
@@ -638,7 +638,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_V (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.IAdPlaybackListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).V ();
+			global::Java.Lang.Object.GetObject<Galvorio.Torrelio.Ads.IFw> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).V ();
 		}
 #pragma warning restore 0169
 

@@ -11,7 +11,7 @@ namespace Galvorio.Torrelio.Ads
 	/// and method ID.
 	/// </summary>
 	[Register ("com/galvorio/torrelio/ads/fy", DoNotGenerateAcw=true)]
-	internal class IIntValueSinkInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IIntValueSink {
+	internal class IIntValueSinkInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IFy {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fy", typeof (IIntValueSinkInvoker));
 
 		static IntPtr java_class_ref {
@@ -38,9 +38,9 @@ namespace Galvorio.Torrelio.Ads
 
 		IntPtr class_ref;
 
-		public static new global::Galvorio.Torrelio.Ads.IIntValueSink GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Galvorio.Torrelio.Ads.IFy GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IIntValueSink> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFy> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -87,7 +87,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_Code_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			global::Galvorio.Torrelio.Ads.IIntValueSink __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IIntValueSink> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFy __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0);
 		}
 #pragma warning restore 0169
@@ -115,7 +115,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_V_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			global::Galvorio.Torrelio.Ads.IIntValueSink __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IIntValueSink> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFy __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.V (p0);
 		}
 #pragma warning restore 0169

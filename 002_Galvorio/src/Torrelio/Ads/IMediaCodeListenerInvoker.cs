@@ -11,7 +11,7 @@ namespace Galvorio.Torrelio.Ads
 	/// Java-side class is produced for this managed type.
 	/// </summary>
 	[Register ("com/galvorio/torrelio/ads/fx", DoNotGenerateAcw=true)]
-	internal class IMediaCodeListenerInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IMediaCodeListener {
+	internal class IMediaCodeListenerInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IFx {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fx", typeof (IMediaCodeListenerInvoker));
 
 		static IntPtr java_class_ref {
@@ -38,9 +38,9 @@ namespace Galvorio.Torrelio.Ads
 
 		IntPtr class_ref;
 
-		public static new global::Galvorio.Torrelio.Ads.IMediaCodeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Galvorio.Torrelio.Ads.IFx GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaCodeListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFx> (handle, transfer);
 		}
 
 		/// <summary>
@@ -94,14 +94,14 @@ namespace Galvorio.Torrelio.Ads
 		/// </summary>
 		static void n_Code_Lcom_galvorio_ralvilin_ad_media_b_III (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3)
 		{
-			global::Galvorio.Torrelio.Ads.IMediaCodeListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaCodeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.MediaPayload> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFx __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFx> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_Code_Lcom_galvorio_ralvilin_ad_media_b_III;
-		public unsafe void Code (global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0, int p1, int p2, int p3)
+		public unsafe void Code (global::Galvorio.Ralvilin.Ad.Media.B p0, int p1, int p2, int p3)
 		{
 			// The method ID is looked up once per instance, against this object's own class. The
 			// descriptor means one object then three ints with a void return, and it must match

@@ -11,7 +11,7 @@ namespace Galvorio.Torrelio.Ads
 	/// different descriptors and keep separate delegates and method IDs.
 	/// </summary>
 	[Register ("com/galvorio/torrelio/ads/fz", DoNotGenerateAcw=true)]
-	internal class IMediaEventListenerInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IMediaEventListener {
+	internal class IMediaEventListenerInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IFz {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/fz", typeof (IMediaEventListenerInvoker));
 
 		static IntPtr java_class_ref {
@@ -38,9 +38,9 @@ namespace Galvorio.Torrelio.Ads
 
 		IntPtr class_ref;
 
-		public static new global::Galvorio.Torrelio.Ads.IMediaEventListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Galvorio.Torrelio.Ads.IFz GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaEventListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFz> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -84,16 +84,16 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_Code_Lcom_galvorio_ralvilin_ad_media_b_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			global::Galvorio.Torrelio.Ads.IMediaEventListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFz __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFz> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The payload arrives as a raw JNI reference and is turned into its managed peer
 			// without taking ownership.
-			global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.MediaPayload> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_Code_Lcom_galvorio_ralvilin_ad_media_b_I;
-		public unsafe void Code (global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0, int p1)
+		public unsafe void Code (global::Galvorio.Ralvilin.Ad.Media.B p0, int p1)
 		{
 			// Selects the (payload, int) overload of Code. A wrong descriptor either fails the
 			// lookup or binds the (int, int) overload.
@@ -124,7 +124,7 @@ namespace Galvorio.Torrelio.Ads
 		/// </summary>
 		static void n_Code_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
-			global::Galvorio.Torrelio.Ads.IMediaEventListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFz __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFz> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0, p1);
 		}
 #pragma warning restore 0169
@@ -152,14 +152,14 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_I_Lcom_galvorio_ralvilin_ad_media_b_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			global::Galvorio.Torrelio.Ads.IMediaEventListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.MediaPayload> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFz __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFz> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.I (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_I_Lcom_galvorio_ralvilin_ad_media_b_I;
-		public unsafe void I (global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0, int p1)
+		public unsafe void I (global::Galvorio.Ralvilin.Ad.Media.B p0, int p1)
 		{
 			// Same descriptor as the Code payload overload. Only the name "I" picks the Java
 			// method.
@@ -183,14 +183,14 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_V_Lcom_galvorio_ralvilin_ad_media_b_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			global::Galvorio.Torrelio.Ads.IMediaEventListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.MediaPayload> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFz __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFz> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.V (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_V_Lcom_galvorio_ralvilin_ad_media_b_I;
-		public unsafe void V (global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0, int p1)
+		public unsafe void V (global::Galvorio.Ralvilin.Ad.Media.B p0, int p1)
 		{
 			if (id_V_Lcom_galvorio_ralvilin_ad_media_b_I == IntPtr.Zero)
 				id_V_Lcom_galvorio_ralvilin_ad_media_b_I = JNIEnv.GetMethodID (class_ref, "V", "(Lcom/galvorio/ralvilin/ad/media/b;I)V");
@@ -211,14 +211,14 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_Z_Lcom_galvorio_ralvilin_ad_media_b_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			global::Galvorio.Torrelio.Ads.IMediaEventListener __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IMediaEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.MediaPayload> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IFz __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IFz> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Z (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_Z_Lcom_galvorio_ralvilin_ad_media_b_I;
-		public unsafe void Z (global::Galvorio.Ralvilin.Ad.Media.MediaPayload p0, int p1)
+		public unsafe void Z (global::Galvorio.Ralvilin.Ad.Media.B p0, int p1)
 		{
 			// Java method "Z" with the same (payload, int) shape. Keep the name string and the
 			// cached field paired when editing.

@@ -9,7 +9,7 @@ namespace Galvorio.Torrelio.Ads {
 	/// IReporter.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/ex", DoNotGenerateAcw=true)]
-	internal class IReporterInvoker : global::Java.Lang.Object, global::IReporter {
+	internal class IReporterInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.IReporter {
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ex", typeof (IReporterInvoker));
 		static IntPtr java_class_ref {
@@ -40,9 +40,9 @@ namespace Galvorio.Torrelio.Ads {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::IReporter GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Galvorio.Torrelio.Ads.IReporter GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::IReporter> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IReporter> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -88,7 +88,7 @@ namespace Galvorio.Torrelio.Ads {
 
 		static void n_Code (IntPtr jnienv, IntPtr native__this)
 		{
-			global::IReporter __this = global::Java.Lang.Object.GetObject<global::IReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IReporter __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Code ();
 		}
 #pragma warning restore 0169
@@ -114,7 +114,7 @@ namespace Galvorio.Torrelio.Ads {
 
 		static void n_I (IntPtr jnienv, IntPtr native__this)
 		{
-			global::IReporter __this = global::Java.Lang.Object.GetObject<global::IReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IReporter __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.I ();
 		}
 #pragma warning restore 0169
@@ -138,7 +138,7 @@ namespace Galvorio.Torrelio.Ads {
 
 		static void n_V (IntPtr jnienv, IntPtr native__this)
 		{
-			global::IReporter __this = global::Java.Lang.Object.GetObject<global::IReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IReporter __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.V ();
 		}
 #pragma warning restore 0169

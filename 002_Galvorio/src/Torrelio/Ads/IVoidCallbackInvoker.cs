@@ -10,7 +10,7 @@ namespace Galvorio.Torrelio.Ads
 	/// Callback with two no-argument notifications, Code and V, each bound to a "()V" Java method.
 	/// </summary>
 	[Register ("com/galvorio/torrelio/ads/ga", DoNotGenerateAcw=true)]
-	internal class IVoidCallbackInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IVoidCallback {
+	internal class IVoidCallbackInvoker : Java.Lang.Object, global::Galvorio.Torrelio.Ads.IGa {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ga", typeof (IVoidCallbackInvoker));
 
 		static IntPtr java_class_ref {
@@ -37,9 +37,9 @@ namespace Galvorio.Torrelio.Ads
 
 		IntPtr class_ref;
 
-		public static new global::Galvorio.Torrelio.Ads.IVoidCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Galvorio.Torrelio.Ads.IGa GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IVoidCallback> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IGa> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -87,7 +87,7 @@ namespace Galvorio.Torrelio.Ads
 		/// </summary>
 		static void n_Code (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Galvorio.Torrelio.Ads.IVoidCallback __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IVoidCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IGa __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IGa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Code ();
 		}
 #pragma warning restore 0169
@@ -115,7 +115,7 @@ namespace Galvorio.Torrelio.Ads
 
 		static void n_V (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Galvorio.Torrelio.Ads.IVoidCallback __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IVoidCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IGa __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IGa> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.V ();
 		}
 #pragma warning restore 0169

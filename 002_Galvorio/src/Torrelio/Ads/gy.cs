@@ -9,7 +9,7 @@ namespace Galvorio.Torrelio.Ads {
 	/// JNI name must match the one in the SDK.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/gy", DoNotGenerateAcw=true)]
-	public class AdCallback : global::Galvorio.Torrelio.Ads.AdListener {
+	public class AdCallback : global::Galvorio.Torrelio.Ads.Hb {
 
 		static Delegate cb_Code;
 #pragma warning disable 0169

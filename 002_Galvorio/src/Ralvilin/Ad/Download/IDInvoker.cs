@@ -4,16 +4,16 @@ using Java.Interop;
 
 namespace Galvorio.Ralvilin.Ad.Download {
 	[global::Android.Runtime.Register ("com/galvorio/ralvilin/ad/download/d", DoNotGenerateAcw=true)]
-	internal partial class IDInvoker : global::Java.Lang.Object, global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback {
+	internal partial class IDInvoker : global::Java.Lang.Object, global::Galvorio.Ralvilin.Ad.Download.ID {
 		IntPtr class_ref;
 
 		/// <summary>
 		/// Returns the managed wrapper for a Java handle. The transfer argument says whether the
 		/// caller's reference is taken over.
 		/// </summary>
-		public static global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Galvorio.Ralvilin.Ad.Download.ID? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.ID> (handle, transfer);
 		}
 
 		static IntPtr java_class_ref {
@@ -111,7 +111,7 @@ namespace Galvorio.Ralvilin.Ad.Download {
 			// The JNI references passed into a native method belong to the caller, so nothing here
 			// takes ownership. The result is assumed non-null because Java is calling on a live
 			// object.
-			global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Galvorio.Ralvilin.Ad.Download.ID __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.ID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Galvorio.Ralvilin.Ad.Download.App.AppDownloadTask? p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.App.AppDownloadTask> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0);
 		}
@@ -138,7 +138,7 @@ namespace Galvorio.Ralvilin.Ad.Download {
 
 		static void n_Code_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Galvorio.Ralvilin.Ad.Download.ID __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.ID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// GetString converts the Java string without releasing the incoming reference, which
 			// still belongs to the caller.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -168,9 +168,9 @@ namespace Galvorio.Ralvilin.Ad.Download {
 
 		static void n_I_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Galvorio.Ralvilin.Ad.Download.ID __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.ID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.HandleInfoString (p0);
+			__this.I (p0);
 		}
 
 		public unsafe void HandleInfoString (string? p0)
@@ -193,9 +193,9 @@ namespace Galvorio.Ralvilin.Ad.Download {
 
 		static void n_V_Lcom_galvorio_ralvilin_ad_download_app_AppDownloadTask_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Galvorio.Ralvilin.Ad.Download.ID __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.ID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Galvorio.Ralvilin.Ad.Download.App.AppDownloadTask? p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.App.AppDownloadTask> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.HandleViewTask (p0);
+			__this.V (p0);
 		}
 
 		public unsafe void HandleViewTask (global::Galvorio.Ralvilin.Ad.Download.App.AppDownloadTask? p0)
@@ -216,9 +216,9 @@ namespace Galvorio.Ralvilin.Ad.Download {
 
 		static void n_V_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.IDownloadCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Galvorio.Ralvilin.Ad.Download.ID __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Download.ID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.HandleViewString (p0);
+			__this.V (p0);
 		}
 
 		public unsafe void HandleViewString (string? p0)

@@ -98,12 +98,12 @@ namespace Galvorio.Ralvilin.Ad.Media
 			global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java argument arrives here as a null PlayingInfo, and the managed
 			// implementation has to accept it.
-			global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.PlayingInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B? p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0);
 		}
 
 		IntPtr id_Code_Lcom_galvorio_ralvilin_ad_media_b_;
-		public unsafe void Code (global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p0)
+		public unsafe void Code (global::Galvorio.Ralvilin.Ad.Media.B? p0)
 		{
 			// A zero ID means not yet looked up. Each instance resolves the ID once, on the first
 			// call, and reuses it afterwards. The name and signature must match the Java method
@@ -134,12 +134,12 @@ namespace Galvorio.Ralvilin.Ad.Media
 			// Converts the Java string into a managed copy without taking ownership of the Java
 			// reference.
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.PlayingInfo> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0, p1);
 		}
 
 		IntPtr id_Code_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_;
-		public unsafe void Code (string? p0, global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1)
+		public unsafe void Code (string? p0, global::Galvorio.Ralvilin.Ad.Media.B? p1)
 		{
 			// Same pattern as the single-argument Code: the method ID is cached on first use, and
 			// the signature must match the Java overload taking a string and a PlayingInfo.
@@ -170,12 +170,12 @@ namespace Galvorio.Ralvilin.Ad.Media
 		{
 			global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.PlayingInfo> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.I (p0, p1);
 		}
 
 		IntPtr id_I_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_;
-		public unsafe void I (string? p0, global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1)
+		public unsafe void I (string? p0, global::Galvorio.Ralvilin.Ad.Media.B? p1)
 		{
 			// The Java method is named I. The ID is cached on first use in the same way as the
 			// other calls.
@@ -203,12 +203,12 @@ namespace Galvorio.Ralvilin.Ad.Media
 		static void n_V_Lcom_galvorio_ralvilin_ad_media_b_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.PlayingInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B? p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.V (p0);
 		}
 
 		IntPtr id_V_Lcom_galvorio_ralvilin_ad_media_b_;
-		public unsafe void V (global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p0)
+		public unsafe void V (global::Galvorio.Ralvilin.Ad.Media.B? p0)
 		{
 			// Single-argument overload of V. It is distinguished from the string overload only by
 			// its signature.
@@ -233,12 +233,12 @@ namespace Galvorio.Ralvilin.Ad.Media
 		{
 			global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.PlayingInfo> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.V (p0, p1);
 		}
 
 		IntPtr id_V_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_;
-		public unsafe void V (string? p0, global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1)
+		public unsafe void V (string? p0, global::Galvorio.Ralvilin.Ad.Media.B? p1)
 		{
 			if (id_V_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_ == IntPtr.Zero)
 				id_V_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_ = JNIEnv.GetMethodID (class_ref, "V", "(Ljava/lang/String;Lcom/galvorio/ralvilin/ad/media/b;)V");
@@ -265,12 +265,12 @@ namespace Galvorio.Ralvilin.Ad.Media
 		{
 			global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.IMultiMediaPlayingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.PlayingInfo> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Media.B? p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Media.B> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Z (p0, p1);
 		}
 
 		IntPtr id_Z_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_;
-		public unsafe void Z (string? p0, global::Galvorio.Ralvilin.Ad.Media.PlayingInfo? p1)
+		public unsafe void Z (string? p0, global::Galvorio.Ralvilin.Ad.Media.B? p1)
 		{
 			if (id_Z_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_ == IntPtr.Zero)
 				id_Z_Ljava_lang_String_Lcom_galvorio_ralvilin_ad_media_b_ = JNIEnv.GetMethodID (class_ref, "Z", "(Ljava/lang/String;Lcom/galvorio/ralvilin/ad/media/b;)V");

@@ -6,7 +6,7 @@ namespace Galvorio.Torrelio.Ads.Annotation
     /// <summary>
     /// Marks members carrying the Java AllApi annotation; it has no behaviour of its own.
     /// </summary>
-    [Annotation ("com.galvorio.torrelio.ads.annotation.AllApi")]
+    [global::Android.Runtime.Annotation ("com.galvorio.torrelio.ads.annotation.AllApi")]
     public class AllApiAttribute : Attribute
     {
     }

@@ -6,7 +6,7 @@ namespace Galvorio.Torrelio.Ads.Annotation
     /// <summary>
     /// Marks members carrying the Java GlobalApi annotation; it has no behaviour of its own.
     /// </summary>
-    [Annotation ("com.galvorio.torrelio.ads.annotation.GlobalApi")]
+    [global::Android.Runtime.Annotation ("com.galvorio.torrelio.ads.annotation.GlobalApi")]
     public class GlobalApiAttribute : Attribute
     {
     }

@@ -46,7 +46,7 @@ namespace Galvorio.Ralvilin.Ad.Beans.Metadata {
 		/// the Java side.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public ImageInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ImageInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass constructor or an activation path may already have bound a Java peer;
 			// creating a second one here would leave two Java objects for one managed instance.

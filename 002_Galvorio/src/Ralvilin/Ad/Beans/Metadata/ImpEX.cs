@@ -42,7 +42,7 @@ namespace Galvorio.Ralvilin.Ad.Beans.Metadata {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public ImpEX () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ImpEX () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -40,7 +40,7 @@ namespace Galvorio.Ralvilin.Ad.Beans.Metadata {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public ImpEXs () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ImpEXs () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

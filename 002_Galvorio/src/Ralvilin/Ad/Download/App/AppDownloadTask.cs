@@ -9,7 +9,7 @@ namespace Galvorio.Ralvilin.Ad.Download.App
     /// named here already exists.
     /// </summary>
     [global::Android.Runtime.Register("com/galvorio/ralvilin/ad/download/app/AppDownloadTask", DoNotGenerateAcw = true)]
-	public class AppDownloadTask : global::Galvorio.Ralvilin.Ad.Download.App.DownloadTask
+	public class AppDownloadTask : global::Galvorio.Ralvilin.Ad.Download.DownloadTask
 	{
 		/// <summary>
 		/// Caches the Java class and method lookups for this type; every Invoke* key string is

@@ -57,7 +57,7 @@ namespace Galvorio.Ralvilin.Ad.Inter.Data {
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public AppInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AppInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the runtime builds this wrapper around an existing Java
             // object. Creating a second Java instance here would replace that binding, so
