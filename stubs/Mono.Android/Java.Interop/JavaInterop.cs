@@ -117,6 +117,7 @@ namespace Java.Interop
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => default;
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => 0;
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) { }
+			public void SetValue (string encodedMember, IJavaPeerable self, long value) { }
 		}
 
 		public sealed class JniStaticFields

@@ -187,6 +187,20 @@ namespace coil.Client.Pages.M
             builder.CloseElement();
             builder.CloseElement();
 
+            builder.OpenElement(82, "label");
+            builder.AddAttribute(83, "class", "col");
+            builder.AddMarkupContent(84, "完成<br>");
+            builder.OpenElement(85, "input");
+            builder.AddAttribute(86, "class", "btn btn-primary");
+            builder.AddAttribute(87, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () =>
+            {
+                await toolbarclicked("auto1");
+            }));
+            builder.AddAttribute(88, "type", "button");
+            builder.AddAttribute(89, "value", "直接完成");
+            builder.CloseElement();
+            builder.CloseElement();
+
             if (showother)
             {
                 RenderOtherInput(builder, 42, "头尾", procedit.板头板尾, v => procedit.板头板尾 = v);
@@ -314,6 +328,16 @@ namespace coil.Client.Pages.M
             }));
             builder.AddAttribute(20, "type", "button");
             builder.AddAttribute(21, "value", "删除");
+            builder.CloseElement();
+            builder.OpenElement(22, "input");
+            builder.AddAttribute(23, "class", "btn text-success");
+            builder.AddAttribute(24, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () =>
+            {
+                procinfo = m;
+                await toolbarclicked("labeltask");
+            }));
+            builder.AddAttribute(25, "type", "button");
+            builder.AddAttribute(26, "value", "标签");
             builder.CloseElement();
             builder.CloseElement();
             builder.CloseElement();

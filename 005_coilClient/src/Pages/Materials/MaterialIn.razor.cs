@@ -90,6 +90,13 @@ namespace coil.Client.Pages.Materials
             builder.AddAttribute(36, "IsOutline", true);
             builder.AddAttribute(37, "Text", "新建入库单");
             builder.CloseComponent();
+            builder.OpenComponent<BootstrapBlazor.Components.Button>(172);
+            builder.AddAttribute(173, "Icon", "fa fa-upload");
+            builder.AddAttribute(174, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await toolbarclicked("upload")));
+            builder.AddAttribute(175, "IsAsync", true);
+            builder.AddAttribute(176, "IsOutline", true);
+            builder.AddAttribute(177, "Text", "上传");
+            builder.CloseComponent();
             builder.CloseElement();
             builder.CloseElement();
             builder.CloseElement();

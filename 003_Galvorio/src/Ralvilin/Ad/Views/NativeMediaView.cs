@@ -272,17 +272,17 @@ namespace Galvorio.Ralvilin.Ad.Views {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The Java field's type is the Java side of Gj. Values of any other Java type fail when
+		/// The Java field's type is the Java side of AdViewListenerBase (gj). Values of any other Java type fail when
 		/// the field is set.
 		/// </summary>
 		[Register ("D")]
-		protected global::Galvorio.Torrelio.Ads.Gj? MediaRef {
+		protected global::Galvorio.Torrelio.Ads.AdViewListenerBase? MediaRef {
 			get {
 				// GetObjectValue yields a local reference, and TransferLocalRef makes the returned
 				// wrapper responsible for deleting it. A null Java field comes back as null.
 				const string __id = "D.Lcom/galvorio/torrelio/ads/gj;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
-				return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.Gj> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.AdViewListenerBase> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			set {

@@ -7,7 +7,7 @@ namespace Galvorio.Ralvilin.Ad.Views
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.ralvilin.ad.views']/class[@name='NativeVideoView']"
 	[global::Android.Runtime.Register("com/galvorio/ralvilin/ad/views/NativeVideoView", DoNotGenerateAcw=true)]
-	public class NativeVideoView : global::Galvorio.Ralvilin.Ad.Views.NativeMediaView, global::Galvorio.Torrelio.Ads.IMediaViewAdapter
+	public class NativeVideoView : global::Galvorio.Ralvilin.Ad.Views.NativeMediaView, global::Galvorio.Torrelio.Ads.IMd
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.ralvilin.ad.views']/class[@name='NativeVideoView']/method[@name='getAspectRatio' and count(parameter)=0]"
 		public virtual unsafe float AspectRatio {
@@ -204,14 +204,14 @@ namespace Galvorio.Ralvilin.Ad.Views
 			global::Galvorio.Ralvilin.Ad.Views.NativeVideoView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Views.NativeVideoView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The listener is read with DoNotTransfer because the caller keeps ownership of the
 			// reference.
-			global::Galvorio.Torrelio.Ads.IVideoEventListener p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IVideoEventListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Torrelio.Ads.IGz p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.IGz> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.ralvilin.ad.views']/class[@name='NativeVideoView']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='com.galvorio.torrelio.ads.gz']]"
 		[Register ("Code", "(Lcom/galvorio/torrelio/ads/gz;)V", "GetCode_Lcom_galvorio_torrelio_ads_gz_Handler")]
-		public virtual unsafe void Code (global::Galvorio.Torrelio.Ads.IVideoEventListener p0)
+		public virtual unsafe void Code (global::Galvorio.Torrelio.Ads.IGz p0)
 		{
 			// The descriptor keeps the parameter type name as the Java class declares it. The
 			// managed parameter type name never appears in it, so the two must not be made to
@@ -238,7 +238,7 @@ namespace Galvorio.Ralvilin.Ad.Views
 		static void n_Code_Lcom_galvorio_ralvilin_ad_inter_data_i_Landroid_graphics_drawable_Drawable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::Galvorio.Ralvilin.Ad.Views.NativeVideoView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Views.NativeVideoView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Galvorio.Ralvilin.Ad.Inter.Data.IAdDataItem p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Inter.Data.IAdDataItem> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Inter.Data.AdDataItem p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Inter.Data.AdDataItem> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Drawables.Drawable p1 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0, p1);
 		}
@@ -246,7 +246,7 @@ namespace Galvorio.Ralvilin.Ad.Views
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.ralvilin.ad.views']/class[@name='NativeVideoView']/method[@name='Code' and count(parameter)=2 and parameter[1][@type='com.galvorio.ralvilin.ad.inter.data.i'] and parameter[2][@type='android.graphics.drawable.Drawable']]"
 		[Register ("Code", "(Lcom/galvorio/ralvilin/ad/inter/data/i;Landroid/graphics/drawable/Drawable;)V", "GetCode_Lcom_galvorio_ralvilin_ad_inter_data_i_Landroid_graphics_drawable_Drawable_Handler")]
-		public virtual unsafe void Code (global::Galvorio.Ralvilin.Ad.Inter.Data.IAdDataItem p0, global::Android.Graphics.Drawables.Drawable p1)
+		public virtual unsafe void Code (global::Galvorio.Ralvilin.Ad.Inter.Data.AdDataItem p0, global::Android.Graphics.Drawables.Drawable p1)
 		{
 			const string __id = "Code.(Lcom/galvorio/ralvilin/ad/inter/data/i;Landroid/graphics/drawable/Drawable;)V";
 			try {
@@ -275,14 +275,14 @@ namespace Galvorio.Ralvilin.Ad.Views
 		{
 			global::Galvorio.Ralvilin.Ad.Views.NativeVideoView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Views.NativeVideoView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Only the object argument needs a peer lookup; the bool arrives as a plain value.
-			global::Galvorio.Ralvilin.Ad.Inter.Data.AdDisplayRequest p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Inter.Data.AdDisplayRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Galvorio.Ralvilin.Ad.Inter.Data.VideoAdRecord p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Inter.Data.VideoAdRecord> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Code (p0, p1);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.ralvilin.ad.views']/class[@name='NativeVideoView']/method[@name='Code' and count(parameter)=2 and parameter[1][@type='com.galvorio.ralvilin.ad.inter.data.r'] and parameter[2][@type='boolean']]"
 		[Register ("Code", "(Lcom/galvorio/ralvilin/ad/inter/data/r;Z)V", "GetCode_Lcom_galvorio_ralvilin_ad_inter_data_r_ZHandler")]
-		public virtual unsafe void Code (global::Galvorio.Ralvilin.Ad.Inter.Data.AdDisplayRequest p0, bool p1)
+		public virtual unsafe void Code (global::Galvorio.Ralvilin.Ad.Inter.Data.VideoAdRecord p0, bool p1)
 		{
 			const string __id = "Code.(Lcom/galvorio/ralvilin/ad/inter/data/r;Z)V";
 			try {

@@ -254,12 +254,12 @@ namespace Galvorio.Ralvilin.Ad.Views
 			global::Galvorio.Ralvilin.Ad.Views.PPSNativeView __this = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Views.PPSNativeView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// DoNotTransfer leaves the caller's reference to the argument untouched. The wrapper
 			// returned here does not own it.
-			global::Galvorio.Ralvilin.Ad.Inter.Data.ID p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Inter.Data.ID> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Galvorio.Ralvilin.Ad.Inter.Data.IAdData p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Ralvilin.Ad.Inter.Data.IAdData> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Code (p0);
 		}
 
 		[Register ("Code", "(Lcom/galvorio/ralvilin/ad/inter/data/d;)V", "GetCode_Lcom_galvorio_ralvilin_ad_inter_data_d_Handler")]
-		public virtual unsafe void Code (global::Galvorio.Ralvilin.Ad.Inter.Data.ID? p0)
+		public virtual unsafe void Code (global::Galvorio.Ralvilin.Ad.Inter.Data.IAdData? p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
