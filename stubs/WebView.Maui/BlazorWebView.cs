@@ -2,7 +2,8 @@
 // here). No web view exists on this machine: when the page is shown, the view serves its HostPage and
 // RootComponents to a browser on 127.0.0.1 with ASP.NET Core's Blazor Server. Services come from the
 // MauiApp: its singletons are the MauiApp's own instances, every other service is resolved in the
-// browser page's scope (so it gets that page's IJSRuntime).
+// browser page's scope (so it gets that page's IJSRuntime). TryDispatchAsync runs work on the page's
+// renderer thread, where a phone runs the activity's callbacks.
 using System.Collections.ObjectModel;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Components.Web;
@@ -24,6 +25,18 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
         public string HostPage { get; set; } = "";
         public ObservableCollection<RootComponent> RootComponents { get; } = new();
         WebApplication? web;
+        internal Func<Action, Task>? dispatch;
+        internal IServiceProvider? scope;
+
+        /// <summary>
+        /// Runs the work item on the renderer's thread of the page shown last; false when no page is shown.
+        /// </summary>
+        public async Task<bool> TryDispatchAsync(Action<IServiceProvider> workItem)
+        {
+            if (dispatch == null) return false;
+            await dispatch(() => workItem(scope!));
+            return true;
+        }
 
         /// <summary>
         /// What the platform does when the page holding the view is shown: serves the host page at
@@ -38,11 +51,9 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
             builder.Services.AddRazorComponents();
             builder.Services.AddServerSideBlazor(o =>
             {
-                foreach (var c in RootComponents)
-                {
-                    o.RootComponents.RegisterForJavaScript(c.ComponentType!, c.ComponentType!.FullName!);
-                }
+                o.RootComponents.RegisterForJavaScript<Root>("root");
             });
+            builder.Services.AddSingleton(this);
             var maui = services.GetRequiredService<MauiServices>().Collection;
             foreach (var d in maui.ToArray())
             {
@@ -68,13 +79,35 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
             web.UseRouting();
             web.UseAntiforgery();
             web.MapBlazorHub();
-            var start = string.Concat(RootComponents.Select(c =>
-                $"Blazor.rootComponents.add(document.querySelector('{c.Selector}'), '{c.ComponentType!.FullName}', {{}});"));
+            var start = string.Concat(RootComponents.Select((c, i) =>
+                $"Blazor.rootComponents.add(document.querySelector('{c.Selector}'), 'root', {{ Index: {i} }});"));
             var html = File.ReadAllText(page)
                 .Replace("_framework/blazor.webview.js", "_framework/blazor.server.js")
                 .Replace("</body>", $"<script>Blazor.start().then(function () {{ {start} }});</script>\n</body>");
             web.MapFallback(() => Results.Content(html, "text/html"));
             await web.StartAsync();
+        }
+    }
+
+    /// <summary>
+    /// Renders one of the view's root components in a browser page and lends the view its thread.
+    /// </summary>
+    public sealed class Root : ComponentBase
+    {
+        [Parameter] public int Index { get; set; }
+        [Inject] BlazorWebView View { get; set; } = null!;
+        [Inject] IServiceProvider Services { get; set; } = null!;
+
+        protected override void OnInitialized()
+        {
+            View.dispatch = InvokeAsync;
+            View.scope = Services;
+        }
+
+        protected override void BuildRenderTree(Rendering.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent(0, View.RootComponents[Index].ComponentType!);
+            builder.CloseComponent();
         }
     }
 

@@ -27,8 +27,15 @@ var view = (BlazorWebView)((ContentPage)app.MainPage).Content;
 await view.ShowAsync(application.Services, device.Configuration["WebView"]);
 
 var web = device.Build();
-web.MapPost("/scan", (string code) => ScanUtil.HandIn(code) ? Results.Ok() : Results.Conflict("no scan is waiting"));
-web.MapPost("/broadcast", (string value) => activity.SendBroadcast(new Intent("android.intent.action.SCANRESULT").PutExtra("value", value)));
-web.MapPost("/back", () => activity.OnBackPressed());
+// As on a phone, the activity's callbacks run on the thread that renders the page.
+async Task<IResult> ui(Func<bool> work)
+{
+    var done = false;
+    if (!await view.TryDispatchAsync(_ => done = work())) return Results.Conflict("no page is shown");
+    return done ? Results.Ok() : Results.Conflict("no scan is waiting");
+}
+web.MapPost("/scan", (string code) => ui(() => ScanUtil.HandIn(code)));
+web.MapPost("/broadcast", (string value) => ui(() => { activity.SendBroadcast(new Intent("android.intent.action.SCANRESULT").PutExtra("value", value)); return true; }));
+web.MapPost("/back", () => ui(() => { activity.OnBackPressed(); return true; }));
 Console.WriteLine($"coil.Client: open {device.Configuration["WebView"]} in a browser; device calls at {device.Configuration["Urls"]}");
 await web.RunAsync();
