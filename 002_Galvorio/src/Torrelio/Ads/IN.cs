@@ -8,6 +8,127 @@ using Java.Interop;
 using Java.Lang;
 
 namespace Galvorio.Torrelio.Ads {
+	// IN stands in 4.IFy.cs too, with the same members; that copy is built and this repeat stays out.
+#if IN_REPEAT
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']"
+	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/n", DoNotGenerateAcw=true)]
+	public partial interface IN : global::Java.Interop.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='B' and count(parameter)=0]"
+		[Register ("B", "()Landroid/location/Location;", "GetBHandler")]
+		global::Android.Locations.Location B ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='B' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("B", "(Ljava/lang/String;)V", "GetB_Ljava_lang_String_Handler")]
+		void B (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='C' and count(parameter)=0]"
+		[Register ("C", "()Lcom/galvorio/torrelio/ads/RequestOptions;", "GetCHandler")]
+		RequestOptions C ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='C' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("C", "(Ljava/lang/String;)V", "GetC_Ljava_lang_String_Handler")]
+		void C (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=0]"
+		[Register ("Code", "()Ljava/lang/String;", "GetCodeHandler")]
+		string Code ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("Code", "(Landroid/content/Context;)Z", "GetCode_Landroid_content_Context_Handler")]
+		bool Code (global::Android.Content.Context p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='android.location.Location']]"
+		[Register ("Code", "(Landroid/location/Location;)V", "GetCode_Landroid_location_Location_Handler")]
+		void Code (global::Android.Locations.Location p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("Code", "(Z)V", "GetCode_ZHandler")]
+		void Code (bool p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='com.galvorio.torrelio.ads.App']]"
+		[Register ("Code", "(Lcom/galvorio/torrelio/ads/App;)V", "GetCode_Lcom_galvorio_torrelio_ads_App_Handler")]
+		void Code (App p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("Code", "(I)V", "GetCode_IHandler")]
+		void Code (int p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+		[Register ("Code", "(Ljava/lang/Integer;)V", "GetCode_Ljava_lang_Integer_Handler")]
+		void Code (Java.Lang.Integer p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Code' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("Code", "(Ljava/lang/String;)V", "GetCode_Ljava_lang_String_Handler")]
+		void Code (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='D' and count(parameter)=0]"
+		[Register ("D", "()Ljava/lang/String;", "GetDHandler")]
+		string D ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='D' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("D", "(Ljava/lang/String;)V", "GetD_Ljava_lang_String_Handler")]
+		void D (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='F' and count(parameter)=0]"
+		[Register ("F", "()Ljava/lang/String;", "GetFHandler")]
+		string F ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='F' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("F", "(Ljava/lang/String;)V", "GetF_Ljava_lang_String_Handler")]
+		void F (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='I' and count(parameter)=0]"
+		[Register ("I", "()I", "GetIHandler")]
+		int I ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='I' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+		[Register ("I", "(Ljava/lang/Integer;)V", "GetI_Ljava_lang_Integer_Handler")]
+		void I (Java.Lang.Integer p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='I' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("I", "(Ljava/lang/String;)V", "GetI_Ljava_lang_String_Handler")]
+		void I (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='L' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("L", "(Ljava/lang/String;)V", "GetL_Ljava_lang_String_Handler")]
+		void L (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='S' and count(parameter)=0]"
+		[Register ("S", "()Z", "GetSHandler")]
+		bool S ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='S' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("S", "(Ljava/lang/String;)V", "GetS_Ljava_lang_String_Handler")]
+		void S (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='V' and count(parameter)=0]"
+		[Register ("V", "()Ljava/lang/String;", "GetVHandler")]
+		string V ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='V' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("V", "(Z)V", "GetV_ZHandler")]
+		void V (bool p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='V' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+		[Register ("V", "(Ljava/lang/Integer;)V", "GetV_Ljava_lang_Integer_Handler")]
+		void V (Java.Lang.Integer p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='V' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("V", "(Ljava/lang/String;)V", "GetV_Ljava_lang_String_Handler")]
+		void V (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Z' and count(parameter)=0]"
+		[Register ("Z", "()Ljava/util/Set;", "GetZHandler")]
+		global::System.Collections.Generic.ICollection<string> Z ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']/method[@name='Z' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("Z", "(Ljava/lang/String;)V", "GetZ_Ljava_lang_String_Handler")]
+		void Z (string p0);
+
+	}
+#endif
+
 	/// <summary>
 	/// Wraps Java objects that implement com.galvorio.torrelio.ads.n so managed code can call them
 	/// through IN. DoNotGenerateAcw means no Java class is produced for this type, so it can only

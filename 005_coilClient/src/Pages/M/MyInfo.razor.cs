@@ -109,6 +109,14 @@ namespace coil.Client.Pages.M
                             box.AddAttribute(52, "ChildContent", (RenderFragment)(text => text.AddMarkupContent(53, "关联操作员")));
                             box.CloseComponent();
                             box.CloseElement();
+                            if (popbinduser)
+                            {
+                                // The code the operator's phone scans to link itself (bindcorp).
+                                box.OpenElement(149, "div");
+                                box.AddAttribute(150, "class", "col-12 p-2 text-center");
+                                box.AddContent(153, qrcode);
+                                box.CloseElement();
+                            }
                         }
                         else
                         {
