@@ -24,7 +24,6 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
     {
         public string HostPage { get; set; } = "";
         public ObservableCollection<RootComponent> RootComponents { get; } = new();
-        WebApplication? web;
         internal Func<Action, Task>? dispatch;
         internal IServiceProvider? scope;
 
@@ -48,7 +47,6 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
             builder.WebHost.UseStaticWebAssets();
             builder.WebHost.UseUrls(url);
-            builder.Services.AddRazorComponents();
             builder.Services.AddServerSideBlazor(o =>
             {
                 o.RootComponents.RegisterForJavaScript<Root>("root");
@@ -72,12 +70,10 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
                     builder.Services.Add(d);
                 }
             }
-            web = builder.Build();
+            var web = builder.Build();
             var root = Path.GetDirectoryName(page)!;
             web.UseStaticFiles();
             web.UseStaticFiles(new StaticFileOptions { FileProvider = new PhysicalFileProvider(root) });
-            web.UseRouting();
-            web.UseAntiforgery();
             web.MapBlazorHub();
             var start = string.Concat(RootComponents.Select((c, i) =>
                 $"Blazor.rootComponents.add(document.querySelector('{c.Selector}'), 'root', {{ Index: {i} }});"));

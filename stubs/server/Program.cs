@@ -22,11 +22,10 @@ public class Program
 {
     public static void Main(string[] args) => Build(args).Run();
 
-    /// <summary>Builds the app; tests pass configure to call builder.WebHost.UseTestServer() or set "Seed".</summary>
-    public static WebApplication Build(string[] args, Action<WebApplicationBuilder>? configure = null)
+    /// <summary>Builds the app; tests host it in their own process with --urls http://127.0.0.1:0.</summary>
+    public static WebApplication Build(string[] args)
     {
         var builder = WebApplication.CreateBuilder(args);
-        configure?.Invoke(builder);
         builder.Services.AddSignalR();
         builder.Services.AddSingleton<Connections>();
         builder.Services.AddSingleton(sp =>

@@ -114,7 +114,7 @@ namespace coil.Client.Pages.M
                                 // The code the operator's phone scans to link itself (bindcorp).
                                 box.OpenElement(149, "div");
                                 box.AddAttribute(150, "class", "col-12 p-2 text-center");
-                                box.AddContent(153, qrcode);
+                                box.AddContent(151, qrcode);
                                 box.CloseElement();
                             }
                         }
