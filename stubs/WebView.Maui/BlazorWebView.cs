@@ -3,7 +3,8 @@
 // RootComponents to a browser on 127.0.0.1 with ASP.NET Core's Blazor Server. Services come from the
 // MauiApp: its singletons are the MauiApp's own instances, every other service is resolved in the
 // browser page's scope (so it gets that page's IJSRuntime). TryDispatchAsync runs work on the page's
-// renderer thread, where a phone runs the activity's callbacks.
+// renderer thread, where a phone runs the activity's callbacks. Like a phone's web view it holds one
+// page at a time: the page shown last gets the app, and an earlier page is let go.
 using System.Collections.ObjectModel;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Components.Web;
@@ -26,6 +27,7 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
         public ObservableCollection<RootComponent> RootComponents { get; } = new();
         internal Func<Action, Task>? dispatch;
         internal IServiceProvider? scope;
+        internal readonly List<Root> shown = new();
 
         /// <summary>
         /// Runs the work item on the renderer's thread of the page shown last; false when no page is shown.
@@ -88,22 +90,39 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
     /// <summary>
     /// Renders one of the view's root components in a browser page and lends the view its thread.
     /// </summary>
-    public sealed class Root : ComponentBase
+    public sealed class Root : ComponentBase, IDisposable
     {
         [Parameter] public int Index { get; set; }
         [Inject] BlazorWebView View { get; set; } = null!;
         [Inject] IServiceProvider Services { get; set; } = null!;
+        bool letGo;
 
         protected override void OnInitialized()
         {
             View.dispatch = InvokeAsync;
             View.scope = Services;
+            lock (View.shown)
+            {
+                // An earlier page drops the app's components, which frees the app's singletons from them.
+                foreach (var earlier in View.shown.Where(r => r.Services != Services).ToArray())
+                {
+                    View.shown.Remove(earlier);
+                    _ = earlier.InvokeAsync(() => { earlier.letGo = true; earlier.StateHasChanged(); });
+                }
+                View.shown.Add(this);
+            }
         }
 
         protected override void BuildRenderTree(Rendering.RenderTreeBuilder builder)
         {
+            if (letGo) return;
             builder.OpenComponent(0, View.RootComponents[Index].ComponentType!);
             builder.CloseComponent();
+        }
+
+        public void Dispose()
+        {
+            lock (View.shown) View.shown.Remove(this);
         }
     }
 

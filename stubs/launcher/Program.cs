@@ -3,6 +3,7 @@
 // MainPage (whose BlazorWebView stand-in serves the pages to a browser) and prints the page's
 // address. It also takes what reaches a phone from outside: a code for the waiting camera scanner
 // (POST /scan?code=), a hardware-scanner broadcast (POST /broadcast?value=) and the Back key (POST /back).
+using System.Globalization;
 using Android.Content;
 using Android.Runtime;
 using Galvorio.Torrelio.Hmsscankit;
@@ -16,6 +17,10 @@ foreach (var key in new[] { "ANDROID_ID", "COIL_SERVER" })
 {
     Environment.SetEnvironmentVariable(key, device.Configuration[key]);
 }
+// The phone's language, whatever this machine's locale.
+var locale = new CultureInfo(device.Configuration["Locale"]);
+CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = locale;
+CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = locale;
 
 var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
 application.OnCreate();

@@ -135,6 +135,25 @@ namespace coil.Tests
         }
 
         [Fact]
+        public async Task MaterialIn_lists_a_new_receipt_once_saved_and_refuses_one_without_a_truck_number()
+        {
+            await using var app = new CoilApp("dev-hy");
+            var page = app.Render<MaterialIn>();
+            int Receipts() => app.g.put<scanlist[]>("Proc_Mconfirm_getscanlist", DateTime.Today).Length;
+            var receipts = Receipts();
+            page.FindAll("button").First(b => b.TextContent == "新建入库单").Click();
+            page.WaitForAssertion(() => page.Find(".modal-body form button[type=submit]").Click());
+            page.WaitForAssertion(() => Assert.Contains("车牌号不能为空", page.Markup));
+            Assert.Equal(receipts, Receipts());
+            page.Find(".modal-body input").Change("浙C77777");
+            page.Find(".modal-body form button[type=submit]").Click();
+            // The dialog asks the browser to hide it, and the browser reports back once hidden.
+            page.WaitForAssertion(() => Assert.Contains(app.Ui.JSInterop.Invocations, i => i.Identifier == "execute" && "hide".Equals(i.Arguments[1])));
+            await page.InvokeAsync(() => page.FindComponent<Modal>().Instance.CloseCallback());
+            page.WaitForAssertion(() => Assert.Contains("浙C77777", page.Find("tbody").TextContent));
+        }
+
+        [Fact]
         public async Task MaterialIn_turns_a_pushed_qrcodematerial_into_a_coil()
         {
             await using var app = new CoilApp("dev-hy");

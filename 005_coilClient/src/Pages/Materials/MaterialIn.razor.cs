@@ -392,9 +392,10 @@ namespace coil.Client.Pages.Materials
                                 ItemsPerRow = 2,
                                 OnCloseAsync = () =>
                                 {
-                                    // The master list is reloaded on close whether or not a save
-                                    // happened.
+                                    // The master list is reloaded and the page redrawn on close
+                                    // whether or not a save happened.
                                     fillmaster();
+                                    InvokeAsync(StateHasChanged);
                                     g.gdata.haspopup = false;
                                     return Task.CompletedTask;
                                 },
