@@ -25,8 +25,6 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
     {
         public string HostPage { get; set; } = "";
         public ObservableCollection<RootComponent> RootComponents { get; } = new();
-        internal Func<Action, Task>? dispatch;
-        internal IServiceProvider? scope;
         internal readonly List<Root> shown = new();
 
         /// <summary>
@@ -34,8 +32,10 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
         /// </summary>
         public async Task<bool> TryDispatchAsync(Action<IServiceProvider> workItem)
         {
-            if (dispatch == null) return false;
-            await dispatch(() => workItem(scope!));
+            Root? page;
+            lock (shown) page = shown.LastOrDefault();
+            if (page == null) return false;
+            await page.Dispatch(() => workItem(page.Services));
             return true;
         }
 
@@ -94,13 +94,13 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
     {
         [Parameter] public int Index { get; set; }
         [Inject] BlazorWebView View { get; set; } = null!;
-        [Inject] IServiceProvider Services { get; set; } = null!;
+        [Inject] internal IServiceProvider Services { get; set; } = null!;
         bool letGo;
+
+        internal Task Dispatch(Action workItem) => InvokeAsync(workItem);
 
         protected override void OnInitialized()
         {
-            View.dispatch = InvokeAsync;
-            View.scope = Services;
             lock (View.shown)
             {
                 // An earlier page drops the app's components, which frees the app's singletons from them.

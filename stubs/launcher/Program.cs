@@ -18,9 +18,7 @@ foreach (var key in new[] { "ANDROID_ID", "COIL_SERVER" })
     Environment.SetEnvironmentVariable(key, device.Configuration[key]);
 }
 // The phone's language, whatever this machine's locale.
-var locale = new CultureInfo(device.Configuration["Locale"]);
-CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = locale;
-CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = locale;
+CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(device.Configuration["Locale"]);
 
 var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
 application.OnCreate();
