@@ -145,6 +145,7 @@ public class Store
                 "changepwd" => ChangePwd(c),
                 "deleteme" => users.RemoveAll(x => x.移动设备 == userId),
                 "regcorp" => RegCorp(c),
+                "unregcorp" => UnregCorp(c),
                 // MaterialIn
                 "Comm_customers" => c.Db.customers.ToArray(),
                 "Proc_Mconfirm_getscanlist" => ScanLists(c),
@@ -242,6 +243,17 @@ public class Store
         user.浏览器 = m.代码;
         user.角色 = "系统";
         return 1;
+    }
+
+    /// <summary>The asker's company goes with its data; its users are left unlinked. Answers how many.</summary>
+    int UnregCorp(Ctx c)
+    {
+        if (c.Corp == Unlinked) return 0;
+        var members = users.Where(x => CorpOf(x.移动设备, "") == c.Corp).ToList();
+        foreach (var x in members) { x.浏览器 = Unlinked; x.角色 = ""; }
+        companies.Remove(c.Corp);
+        data.Remove(c.Corp);
+        return members.Count;
     }
 
     // ---------- MaterialIn ----------

@@ -119,6 +119,29 @@ namespace coil.Tests
         }
 
         [Fact]
+        public async Task MyInfo_unregisters_the_company_and_unlinks_its_users()
+        {
+            await using var app = new CoilApp("dev-ab-admin");
+            var g = app.g;
+            (g.me.CorpId, g.me.role) = ("AB", "系统");
+            var page = app.Render<MyInfo>();
+            page.FindAll("button").First(b => b.TextContent == "注销公司").Click();
+            page.WaitForAssertion(() => Assert.Contains("未关联（演示）", page.Markup));
+            Assert.Equal("hy", g.put<UserInfoModel>("getappuser", new h<string, string>("dev-ab-op", "")).浏览器);
+        }
+
+        [Fact]
+        public async Task MyInfo_shows_the_operator_link_code_as_a_QR_image()
+        {
+            await using var app = new CoilApp("dev-ab-admin");
+            (app.g.me.CorpId, app.g.me.role) = ("AB", "系统");
+            var page = app.Render<MyInfo>();
+            page.FindAll("button").First(b => b.TextContent == "关联操作员").Click();
+            page.WaitForAssertion(() => Assert.StartsWith("data:image/png;base64,iVBORw0KGgo", page.Find("img").GetAttribute("src")));
+            Assert.Contains("AB,操作员", page.Markup);
+        }
+
+        [Fact]
         public async Task MaterialIn_puts_a_scanned_label_into_the_selected_receipt_and_refuses_a_bad_one()
         {
             await using var app = new CoilApp("dev-hy");

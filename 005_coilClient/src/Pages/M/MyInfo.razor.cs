@@ -14,6 +14,7 @@ using coil.Client.Data;
 using System.IO;
 using System.Diagnostics.CodeAnalysis;
 using Newtonsoft.Json;
+using QRCoder;
 
 namespace coil.Client.Pages.M
 {
@@ -114,7 +115,11 @@ namespace coil.Client.Pages.M
                                 // The code the operator's phone scans to link itself (bindcorp).
                                 box.OpenElement(149, "div");
                                 box.AddAttribute(150, "class", "col-12 p-2 text-center");
-                                box.AddContent(151, qrcode);
+                                box.OpenElement(151, "img");
+                                box.AddAttribute(152, "src", qrcodeimg);
+                                box.AddAttribute(153, "class", "d-block mx-auto");
+                                box.CloseElement();
+                                box.AddContent(154, qrcode);
                                 box.CloseElement();
                             }
                         }
@@ -369,6 +374,7 @@ namespace coil.Client.Pages.M
                 // unless it returns true.
                 if (await g.js.InvokeAsync<bool>("zz.confirm", "确认注销吗？", "确认"))
                 {
+                    g.put<int>("unregcorp", "");
                     if (g.me.CorpId != "hy")
                     {
                         refreshme();
@@ -433,6 +439,7 @@ namespace coil.Client.Pages.M
             // The code text is the current CorpId followed by ",操作员".
             qrcode = g.me.CorpId + ",操作员";
             MemoryStream ms = new MemoryStream();
+            ms.Write(new PngByteQRCode(QRCodeGenerator.GenerateQrCode(qrcode, QRCodeGenerator.ECCLevel.Q)).GetGraphic(10));
             byte[] bytes = ms.ToArray();
             ms.Dispose();
             qrcodeimg = "data:image/png;base64," + Convert.ToBase64String(bytes);
