@@ -203,6 +203,8 @@ namespace coil.Tests
             page.Find("input[value=直接完成]").Click();
             page.WaitForAssertion(() => Assert.Contains("BBBB-1", page.Markup));
             Assert.Contains("HY" + DateTime.Today.ToString("yyyyMMdd") + "L2001", page.Markup);
+            // The finished task stays listed under the chosen split: 6 packs of 1840 and one of 957.
+            Assert.Contains("11997", page.Find("table.table-bordered tbody").TextContent);
         }
 
         [Fact]

@@ -6,12 +6,10 @@ namespace coil.Tests
 {
     public class ScancoilTests
     {
-        // The source splits key:value on ':' (byte 0x3A, ASCII), although its comment says a
-        // Chinese colon; the label below therefore uses ASCII colons.
         [Fact]
         public void Shougang_label_fills_named_fields_and_converts_tonnes_to_kg()
         {
-            var c = new Scancoil("首钢集团;品名:冷轧卷;牌号:DC01;合同号:HT001;材料号:SG123;规格:1.5x1250;净重:2.345T;毛重:2.400T");
+            var c = new Scancoil("首钢集团;品名：冷轧卷;牌号：DC01;合同号：HT001;材料号：SG123;规格：1.5x1250;净重：2.345T;毛重：2.400T");
             Assert.Equal("首钢", c.Brand);
             Assert.Equal("冷轧卷", c.Product);
             Assert.Equal("DC01", c.Spec);
@@ -25,8 +23,8 @@ namespace coil.Tests
         [Fact]
         public void Angang_label_strips_spaces_and_reads_edge_surface_from_six_part_segment()
         {
-            var c = new Scancoil("鞍钢股份有限公司;品名: 热轧 卷;订单号:DD01;卷号:AG123;毛重:25100;净重:25000;"
-                + "规格:2.75*1500mm;出口内经:760;熔炼号:H9;材质:SPHC;a:b:c:EC:e:FA");
+            var c = new Scancoil("鞍钢股份有限公司;品名： 热轧 卷;订单号：DD01;卷号：AG123;毛重：25100;净重：25000;"
+                + "规格：2.75*1500mm;出口内经：760;熔炼号：H9;材质：SPHC;a：b：c：EC：e：FA");
             Assert.Equal("鞍钢", c.Brand);
             Assert.Equal("热轧卷", c.Product);     // spaces removed from the value
             Assert.Equal("DD01", c.Contract);

@@ -147,7 +147,7 @@ namespace coil.ClassLib
                 {
                     // Fields are split on the full-width colon, so an ASCII colon leaves the pair
                     // unsplit and it is ignored.
-                    string[] item = m.Split(':');//注此处是中文冒号
+                    string[] item = m.Split('：');//注此处是中文冒号
                     if (item.Length == 2)
                     {
                         switch (item[0])
@@ -188,7 +188,7 @@ namespace coil.ClassLib
                 var dic = new System.Collections.Generic.Dictionary<string, string>();
                 foreach (var m in tmp)
                 {
-                    string[] item = m.Split(':');//注此处是中文冒号
+                    string[] item = m.Split('：');//注此处是中文冒号
                     if (item.Length == 2)
                     {
                         // Spaces are removed from both key and value. A repeated key makes

@@ -654,7 +654,7 @@ namespace coil.Client.Pages.M
                             {
                                 procinfo = new(material);
                                 procinfo.加工指令 = Proc.指令编号;
-
+                                procinfo.分割号 = splitidx;
                                 procinfo.原料号 = material.产品号;
                                 procinfo.fromsemi = !string.IsNullOrEmpty(lcut.Parent);
                                 procinfo.板头板尾 = procedit.板头板尾;
