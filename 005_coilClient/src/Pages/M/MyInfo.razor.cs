@@ -439,7 +439,7 @@ namespace coil.Client.Pages.M
             // The code text is the current CorpId followed by ",操作员".
             qrcode = g.me.CorpId + ",操作员";
             MemoryStream ms = new MemoryStream();
-            ms.Write(new PngByteQRCode(QRCodeGenerator.GenerateQrCode(qrcode, QRCodeGenerator.ECCLevel.Q)).GetGraphic(10));
+            ms.Write(new PngByteQRCode(QRCodeGenerator.GenerateQrCode(qrcode, QRCodeGenerator.ECCLevel.Q, true, false, QRCodeGenerator.EciMode.Utf8)).GetGraphic(10));
             byte[] bytes = ms.ToArray();
             ms.Dispose();
             qrcodeimg = "data:image/png;base64," + Convert.ToBase64String(bytes);
