@@ -249,7 +249,7 @@ public class Store
     int UnregCorp(Ctx c)
     {
         if (c.Corp == Unlinked) return 0;
-        var members = users.Where(x => CorpOf(x.移动设备, "") == c.Corp).ToList();
+        var members = users.Where(x => string.Equals(x.浏览器, c.Corp, StringComparison.OrdinalIgnoreCase)).ToList();
         foreach (var x in members) { x.浏览器 = Unlinked; x.角色 = ""; }
         companies.Remove(c.Corp);
         data.Remove(c.Corp);
