@@ -264,10 +264,10 @@ namespace coil.ClassLib
             }
 
             // The '@'-separated check runs after the earlier formats, so a label that also has
-            // more than nine '@' fields overwrites what was already parsed. Index 12 needs at
-            // least 13 fields, while the check allows 10.
+            // more than twelve '@' fields overwrites what was already parsed. Index 12 needs at
+            // least 13 fields, which the check requires.
             string[] tmp2 = d.Split('@');
-            if (tmp2.Count() > 9)
+            if (tmp2.Count() > 12)
             {
                 Brand = "唐钢";
                 Coil = tmp2[0];
@@ -284,11 +284,11 @@ namespace coil.ClassLib
 
             }
             // This format is recognised by a leading '*' and a trailing "$$", with one key:value
-            // per line; index 15 needs at least 16 lines, while the check allows 10.
+            // per line; index 15 needs at least 16 lines, which the check requires.
             if (d.StartsWith("*") && d.EndsWith("$$"))
             {
                 string[] tmp3 = d.Split('\n');
-                if (tmp3.Count() > 9)
+                if (tmp3.Count() > 15)
                 {
                     Brand = "太钢";
                     Coil = tmp3[0].Split(':')[1];
