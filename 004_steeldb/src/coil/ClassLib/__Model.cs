@@ -393,7 +393,7 @@ namespace coil.ClassLib
             this.备注 = m.Memo;
             // A null RealSize is skipped, and so is an empty one. The actual length, unlike the
             // nominal one, throws on a bad value.
-            if (m.RealSize?.CompareTo("") != 0)
+            if (!string.IsNullOrEmpty(m.RealSize))
             {
                 var a = m.RealSize.Split('X');
                 if (a.Length > 1)
