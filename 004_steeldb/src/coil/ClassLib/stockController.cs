@@ -92,7 +92,7 @@ namespace coil.ClassLib {
         }
 
         /// <summary>
-        /// Maps a database stock row; in_date must have a value because 记账日期 reads .Value.
+        /// Maps a database stock row; a missing in_date leaves 记账日期 empty.
         /// </summary>
         public 原料库存(steeldb.stock m, string memo = "") {
             this.StockId = m.stock_id;
@@ -127,7 +127,7 @@ namespace coil.ClassLib {
             this.库位 = m.place;
             this.数量 = m.quantity;
             this.标准 = m.spec;
-            this.记账日期 = m.in_date.Value;
+            this.记账日期 = m.in_date;
             this.采购单号 = m.in_id;
             // Truncating ×1000 conversion, e.g. 2.5 becomes 2500.
             this.重量 = (int)(m.weight * 1000);
