@@ -267,12 +267,18 @@ namespace coil.Client.Pages.M
                     buttons.AddAttribute(137, "IsOutline", true);
                     buttons.AddAttribute(138, "IsAsync", true);
                     buttons.AddAttribute(139, "Color", Color.Danger);
-                    // The labels depend on whether the policy is already accepted. The click
-                    // handlers do not depend on them.
+                    // The labels and the click handler of this button depend on whether the
+                    // policy is already accepted.
                     buttons.AddAttribute(140, "Text", g.me.隐私政策 ? "不同意隐私政策" : "同意隐私政策");
                     buttons.AddAttribute(141, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, async () =>
                     {
                         g.gdata.haspopup = false;
+                        if (!g.me.隐私政策)
+                        {
+                            g.me.隐私政策 = true;
+                            await privacy.Toggle();
+                            return;
+                        }
                         await cancelprivacy();
                     }));
                     buttons.CloseComponent();
@@ -552,8 +558,7 @@ namespace coil.Client.Pages.M
         /// <summary>
         /// The order matters: the modal is closed, the account is deleted on the server, and then
         /// the app is closed. If closeapp ran before deleteme, the delete request might never be
-        /// sent. Either button label leads here, so choosing this button always deletes the
-        /// account.
+        /// sent. Only the button shown after the policy has been accepted leads here.
         /// </summary>
         async Task cancelprivacy()
         {            
