@@ -493,11 +493,12 @@ namespace coil.Client.Pages.M
                     sm = (Proc.剪切设置.First()).分割;
                 }
                 splitlist.Clear();
+                splitidx = 0;
                 if (sm > 1)
                 {
                     // Split buttons are only shown when the material's entry doc is not this
                     // order. Material whose 入库单 equals the order number shows no split buttons,
-                    // and splitidx then keeps its old value.
+                    // and splitidx then stays at 0.
                     if (material.入库单 != Proc.指令编号)
                     {
                         for (int i = 0; i < sm; i++)
