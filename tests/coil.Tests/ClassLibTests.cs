@@ -151,6 +151,7 @@ namespace coil.Tests
         [Theory]
         [InlineData("2.5X1250X3000", "2.45X1248X2990", 2.5, 1250, 3000, 2.45, 1248, 2990)]
         [InlineData("2.5X1250", "", 2.5, 1250, 0, 0, 0, 0)]
+        [InlineData("2.5X1250", null, 2.5, 1250, 0, 0, 0, 0)]
         public void 原料库存_from_scan_splits_size_and_copies_receipt(string size, string real,
             double t, double w, double l, double rt, double rw, double rl)
         {

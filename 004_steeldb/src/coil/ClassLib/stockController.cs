@@ -162,8 +162,8 @@ namespace coil.ClassLib {
             }
             this.品名 = m.Product;
             this.备注 = m.Memo;
-            // Real size is parsed only when it is not empty; a null value would throw on Split.
-            if (m.RealSize != "") {
+            // Real size is parsed only when it is neither null nor empty.
+            if (!string.IsNullOrEmpty(m.RealSize)) {
                 var 实际规格 = m.RealSize.Split('X');
                 if (实际规格.Length > 1) {
                     this.实厚 = Convert.ToDouble(实际规格[0]);
