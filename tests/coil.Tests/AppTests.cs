@@ -131,6 +131,23 @@ namespace coil.Tests
         }
 
         [Fact]
+        public async Task MyInfo_agreeing_to_the_privacy_policy_keeps_the_account()
+        {
+            await using var app = new CoilApp("dev-hy-noprivacy");
+            var g = app.g;
+            g.me.CorpId = "hy";
+            var closed = false;
+            g.gdata.closeapp = () => closed = true;
+            var page = app.Render<MyInfo>();
+            Assert.Contains("同意隐私政策后才能操作", page.Markup);
+            page.FindAll("button").First(b => b.TextContent == "隐私政策").Click();
+            page.FindAll("button").First(b => b.TextContent == "同意隐私政策").Click();
+            page.WaitForAssertion(() => Assert.DoesNotContain("同意隐私政策后才能操作", page.Markup));
+            Assert.False(closed);
+            Assert.Equal("赵六", g.put<UserInfoModel>("getappuser", new h<string, string>("dev-hy-noprivacy", "")).姓名);
+        }
+
+        [Fact]
         public async Task MyInfo_shows_the_operator_link_code_as_a_QR_image()
         {
             await using var app = new CoilApp("dev-ab-admin");
@@ -205,6 +222,27 @@ namespace coil.Tests
             Assert.Contains("HY" + DateTime.Today.ToString("yyyyMMdd") + "L2001", page.Markup);
             // The finished task stays listed under the chosen split: 6 packs of 1840 and one of 957.
             Assert.Contains("11997", page.Find("table.table-bordered tbody").TextContent);
+        }
+
+        [Fact]
+        public async Task ProcFinish_lists_a_coil_s_tasks_after_a_split_was_chosen_on_another()
+        {
+            await using var app = new CoilApp("dev-hy");
+            app.g.me.CorpId = "hy";
+            var page = app.Render<ProcFinish>();
+            void Read(string coil)
+            {
+                page.Find("input[placeholder=原料号]").Change(coil);
+                page.FindAll("button").First(b => b.TextContent.Contains("读取")).Click();
+            }
+            Read("AAAA");
+            page.WaitForAssertion(() => page.Find("input[value=自动生成]").Click());
+            page.WaitForAssertion(() => Assert.NotEmpty(page.FindAll("table.table-bordered tbody tr")));
+            var tasks = page.Find("table.table-bordered tbody").TextContent;
+            Read("BBBB");
+            page.WaitForAssertion(() => page.FindAll("button").First(b => b.TextContent == "分割2").Click());
+            Read("AAAA");
+            page.WaitForAssertion(() => Assert.Equal(tasks, page.Find("table.table-bordered tbody").TextContent));
         }
 
         [Fact]

@@ -118,6 +118,13 @@ namespace coil.Tests
             Assert.Null(c.Size);
             Assert.Equal(0, c.NetWeight);
         }
+
+        [Fact]
+        public void Short_at_or_star_label_leaves_defaults()
+        {
+            Assert.Null(new Scancoil("TG01@SPCC@1.0*1250@8000@Q/TG@FB@a@b@一级@8100@c@2024-03-04/08:00").Brand);
+            Assert.Null(new Scancoil("*" + string.Join("\n", Enumerable.Repeat("k:v", 10)) + "$$").Brand);
+        }
     }
 
     public class UtilityTests
