@@ -3,14 +3,26 @@ using Java.Interop;
 
 namespace Galvorio.Torrelio.Ads
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='AudioFocusTypeConsts']"
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='AudioFocusType']"
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/AudioFocusType", DoNotGenerateAcw=true)]
-	[global::System.Obsolete ("Use the 'AudioFocusType' type. This type will be removed in a future release.", error: true)]
-	public abstract class AudioFocusTypeConsts : global::Galvorio.Torrelio.Ads.AudioFocusType {
+	public abstract class AudioFocusType : global::Java.Lang.Object {
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='AudioFocusType']/field[@name='GAIN_AUDIO_FOCUS_ALL']"
+		[global::Android.Runtime.Register ("GAIN_AUDIO_FOCUS_ALL")]
+		public const int GainAudioFocusAll = (int) 0;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='AudioFocusType']/field[@name='NOT_GAIN_AUDIO_FOCUS_ALL']"
+		[global::Android.Runtime.Register ("NOT_GAIN_AUDIO_FOCUS_ALL")]
+		public const int NotGainAudioFocusAll = (int) 2;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.torrelio.ads']/class[@name='AudioFocusType']/field[@name='NOT_GAIN_AUDIO_FOCUS_WHEN_MUTE']"
+		[global::Android.Runtime.Register ("NOT_GAIN_AUDIO_FOCUS_WHEN_MUTE")]
+		public const int NotGainAudioFocusWhenMute = (int) 1;
+
 		/// <summary>
-		/// Private constructor so this type can never be instantiated or subclassed outside itself.
+		/// Internal constructor: the class only carries constants and cannot be made or derived
+		/// from outside this assembly.
 		/// </summary>
-		private AudioFocusTypeConsts ()
+		internal AudioFocusType ()
 		{
 		}
 	}

@@ -8,7 +8,7 @@ using Java.Interop;
 using Java.Lang;
 
 namespace Galvorio.Torrelio.Ads {
-	// IN stands in 4.IFy.cs too, with the same members; that copy is built and this repeat stays out.
+	// IN stands in IFy.cs too, with the same members; that copy is built and this repeat stays out.
 #if IN_REPEAT
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='n']"
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/n", DoNotGenerateAcw=true)]
