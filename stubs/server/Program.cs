@@ -1,4 +1,4 @@
-// Stand-in for the coil server that the app (005_coilClient) calls through grClient.put<T>(method, data).
+// Stand-in for the coil server that the app (coil.Client) calls through grClient.put<T>(method, data).
 // No real server can be had here, so this small ASP.NET Core program on 127.0.0.1 answers every method the
 // pages call, doing the work on an in-memory store (Store.cs) seeded at start from seed.json beside it:
 //   POST /api/put   body gRequest { Method, Data = JSON of the data }; headers UserId / CorpId say who asks.
