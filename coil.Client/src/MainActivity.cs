@@ -27,10 +27,8 @@ public class MainActivity : MauiAppCompatActivity
     readonly grClient g;
 	public MainActivity()
 	{
-		var s = ((MauiApplication.Current.Services.GetService(typeof(grClient)) as grClient)!);
-		g = s;
-		string manufacturer = Build.Manufacturer.ToLower();
-		g.Manufacturer = manufacturer;
+		g = (MauiApplication.Current.Services.GetService(typeof(grClient)) as grClient)!;
+		g.Manufacturer = Build.Manufacturer.ToLower();
 
 g.gdata.VIBRATE=(t=>{
 

@@ -16,8 +16,7 @@ namespace coil.ClassLib
             // shift the third decimal of the result.
             double tt = Math.Round(密度 * 厚度,4,MidpointRounding.AwayFromZero);
             double ww = Math.Round(宽度/1000*(长度/1000),4,MidpointRounding.AwayFromZero);
-            double weight = Math.Round(tt * ww,3,MidpointRounding.AwayFromZero);
-            return weight;
+            return Math.Round(tt * ww,3,MidpointRounding.AwayFromZero);
             
         }
         /// <summary>

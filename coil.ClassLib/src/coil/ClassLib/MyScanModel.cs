@@ -241,8 +241,7 @@ namespace coil.ClassLib
 
 
                         GWeight = tmp[13];//毛重
-                        string w2 = tmp[14];
-                        if (Int32.TryParse(w2, out int wi)) { NetWeight = wi; }
+                        NetWeight = w;
 
                     }
                 }

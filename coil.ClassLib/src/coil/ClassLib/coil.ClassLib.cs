@@ -281,7 +281,7 @@ namespace coil.ClassLib
             this.材质 = m.材质;
             this.原料重量 = m.重量;
             // An empty or null ScanId marks the intake as coming from a semi-finished coil.
-            this.fromsemi = string.IsNullOrEmpty(m.ScanId) ? true : false;
+            this.fromsemi = string.IsNullOrEmpty(m.ScanId);
             this.Parent = m.工程序号;
         }
         /// <summary>

@@ -411,8 +411,7 @@ namespace coil.ClassLib
             this.炉号 = m.Heat;
             this.记账日期 = DateTime.Today;
             this.采购单号 = m.Contract;
-            // Net weight is rounded to a whole number; a non-numeric label value throws.
-            this.重量 = Convert.ToInt32(m.NetWeight);
+            this.重量 = m.NetWeight;
             this.钢卷号 = m.Coil;
         }
     }

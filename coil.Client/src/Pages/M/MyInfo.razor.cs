@@ -567,7 +567,6 @@ namespace coil.Client.Pages.M
             g.put<int>("deleteme", null);
             g.gdata.closeapp?.Invoke();
             await Task.CompletedTask;
-            await Task.CompletedTask;
         }
     }
 

@@ -823,8 +823,7 @@ namespace coil.Client.Pages.M
                                 //设置保存
                                 option.OnEditAsync = (context) =>
                                 {
-                                    int r = 0;
-                                    r = g.put<int>("dbadd", new
+                                    int r = g.put<int>("dbadd", new
                                     {
                                         dbname = "库存Model",
                                         data = nproduct
@@ -912,9 +911,7 @@ namespace coil.Client.Pages.M
                             //设置保存
                             option.OnEditAsync = (context) =>
                             {
-                                int r = 0;
-
-                                r = g.put<int>("dbput", new
+                                int r = g.put<int>("dbput", new
                                 {
                                     dbname = "库存Model",
                                     data = selectedproduct
