@@ -120,7 +120,7 @@ namespace coil.Client
             try
             {
                 // The user as MyInfo.refreshme loads it, with its role and privacy flag.
-                var u = g.put<UserInfoModel>("getappuser", new h<string, string>(g.me.UserId, "torrelio|App|ad"));
+                var u = g.put<UserInfoModel>("getappuser", new Pair<string, string>(g.me.UserId, "torrelio|App|ad"));
                 g.me.NickName = u.姓名;
                 g.me.CorpId = u.浏览器;
                 g.me.CorpName = u.公司名称;

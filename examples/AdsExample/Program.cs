@@ -1,8 +1,8 @@
 // AdsExample: does an app's part with the ad bindings and no more, against the Mono.Android stand-in (no JVM and no
 // ad service behind it: the stand-in answers as an SDK with no ad to give, so calls return Java null, zero or false).
-// 1. Banner (001): the banner view the app's layout would hold is a Java object, seen through IBannerView; the app
+// 1. Banner: the banner view the app's layout would hold is a Java object, seen through IBannerView; the app
 //    sets ad id, size and AdListener, loads an AdParam, sets the refresh interval, pauses, resumes and destroys it.
-// 2. Native ad (003): the loader the SDK hands out (com/galvorio/torrelio/ads/m) is seen through IAdLoader; the app
+// 2. Native ad: the loader the SDK hands out (com/galvorio/torrelio/ads/m) is seen through IAdLoader; the app
 //    sets its NativeAdLoadedListener and AdListener and loads an AdParam. No ad comes back to either listener.
 using System;
 using Android.Runtime;

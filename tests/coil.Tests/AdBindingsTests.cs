@@ -6,7 +6,7 @@ using Xunit;
 
 namespace coil.Tests
 {
-	// Job 9: the ad bindings (001 banner, 003 native-ad loader, 002 base) joined to the Mono.Android stand-in, which
+	// The ad bindings (banner, native-ad loader, base) joined to the Mono.Android stand-in, which
 	// answers as an SDK with no ad to give.
 	public class AdBindingsTests
 	{

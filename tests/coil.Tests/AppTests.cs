@@ -127,7 +127,7 @@ namespace coil.Tests
             var page = app.Render<MyInfo>();
             page.FindAll("button").First(b => b.TextContent == "注销公司").Click();
             page.WaitForAssertion(() => Assert.Contains("未关联（演示）", page.Markup));
-            Assert.Equal("hy", g.put<UserInfoModel>("getappuser", new h<string, string>("dev-ab-op", "")).浏览器);
+            Assert.Equal("hy", g.put<UserInfoModel>("getappuser", new Pair<string, string>("dev-ab-op", "")).浏览器);
         }
 
         [Fact]
@@ -144,7 +144,7 @@ namespace coil.Tests
             page.FindAll("button").First(b => b.TextContent == "同意隐私政策").Click();
             page.WaitForAssertion(() => Assert.DoesNotContain("同意隐私政策后才能操作", page.Markup));
             Assert.False(closed);
-            Assert.Equal("赵六", g.put<UserInfoModel>("getappuser", new h<string, string>("dev-hy-noprivacy", "")).姓名);
+            Assert.Equal("赵六", g.put<UserInfoModel>("getappuser", new Pair<string, string>("dev-hy-noprivacy", "")).姓名);
         }
 
         [Fact]

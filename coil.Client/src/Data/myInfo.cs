@@ -22,11 +22,11 @@ namespace coil.Client.Data
     /// <summary>
     /// A pair sent to the server.
     /// </summary>
-    public class h<T1, T2>
+    public class Pair<T1, T2>
     {
         public T1 Item1 { get; set; }
         public T2 Item2 { get; set; }
-        public h(T1 item1, T2 item2)
+        public Pair(T1 item1, T2 item2)
         {
             Item1 = item1;
             Item2 = item2;

@@ -430,7 +430,7 @@ namespace coil.Client.Pages.M
         {
             // The user is reloaded from the server by UserId, and the name, CorpId and company
             // name are copied back into g.me. CorpId comes from the 浏览器 field of the reply.
-            var u = g.put<UserInfoModel>("getappuser", new h<string, string>(g.me.UserId, "torrelio|App|ad"));
+            var u = g.put<UserInfoModel>("getappuser", new Pair<string, string>(g.me.UserId, "torrelio|App|ad"));
             g.me.NickName = u.姓名;              
             g.me.CorpId = u.浏览器;
             g.me.CorpName = u.公司名称;

@@ -484,24 +484,24 @@ namespace coil.Client.Pages.M
                 Proc = g.gdata.JsonDeserialize<coil.ClassLib.加工指示>(jproc);
                 material = g.gdata.JsonDeserialize<coil.ClassLib.库存Model>(jstock);
                 procinfo = new(material);
-                int sm = 1;
+                int splitcount = 1;
                 //判断是否分块
                 if (Proc.剪切设置 != null && Proc.剪切设置.Count > 0)
                 {
                     // The split count comes from the first cutting setting only. It defaults to 1,
                     // which means no split.
-                    sm = (Proc.剪切设置.First()).分割;
+                    splitcount = (Proc.剪切设置.First()).分割;
                 }
                 splitlist.Clear();
                 splitidx = 0;
-                if (sm > 1)
+                if (splitcount > 1)
                 {
                     // Split buttons are only shown when the material's entry doc is not this
                     // order. Material whose 入库单 equals the order number shows no split buttons,
                     // and splitidx then stays at 0.
                     if (material.入库单 != Proc.指令编号)
                     {
-                        for (int i = 0; i < sm; i++)
+                        for (int i = 0; i < splitcount; i++)
                         {
                             splitlist.Add(i + 1);
                         }
@@ -581,7 +581,7 @@ namespace coil.Client.Pages.M
                                 // it is used for any strip whose width is 0.
                                 var productwidth = lcut.加工产品.Sum(p => p.宽度 * p.产品数量);
                                 double reswidth = material.宽度 - productwidth;
-                                List<coil.ClassLib.库存Model> rr = new();
+                                List<coil.ClassLib.库存Model> products = new();
                                 var yymmdd = DateTime.Today.ToString("yyyyMMdd");
                                 var packidxid = g.put<int>("getfinishpackid", g.me.CorpId.ToUpper() + yymmdd + lcut.生产线);
                                 for (int i = 0; i < lcut.加工产品.Count; i++)
@@ -646,9 +646,9 @@ namespace coil.Client.Pages.M
                                         r1.加工指令 = Proc.指令编号;
                                         r1.半成品号 = m1.刀序;
                                     }
-                                    rr.Add(r1);
+                                    products.Add(r1);
                                 }
-                                g.put<int>("procfinish_directfinifh", new { finish = procinfo, products = rr });
+                                g.put<int>("procfinish_directfinifh", new { finish = procinfo, products });
                             }
                             //判断横剪
                             if (lcut.加工类型.IndexOf("横") >= 0)
@@ -664,7 +664,7 @@ namespace coil.Client.Pages.M
                                 procinfo.余料 = procedit.余料;
                                 procinfo.作业 = g.me.UserId;
                                 procinfo.生产线 = lcut.生产线;
-                                List<coil.ClassLib.库存Model> rr = new();
+                                List<coil.ClassLib.库存Model> products = new();
                                 var yymmdd = DateTime.Today.ToString("yyyyMMdd");
                                 //获取当前最大的包号
                                 var packidxid = g.put<int>("getfinishpackid", g.me.CorpId.ToUpper() + yymmdd + procinfo.生产线);
@@ -742,11 +742,11 @@ namespace coil.Client.Pages.M
                                         // raw coil number, so each new product number continues
                                         // that sequence, for example 原料号-4, then -5, and so on.
                                         r.产品号 = $"{procinfo.原料号}-{++coilidx}";
-                                        rr.Add(r);
+                                        products.Add(r);
                                         leftweight -= r.重量;
                                     }
                                 }
-                                g.put<int>("procfinish_directfinifh", new { finish = procinfo, products = rr });
+                                g.put<int>("procfinish_directfinifh", new { finish = procinfo, products });
                             }
                         }
                         break;
@@ -937,11 +937,11 @@ namespace coil.Client.Pages.M
                         {
                             if (!string.IsNullOrEmpty(printer))
                             {
-                                // ppp[0] is the connect id and ppp[1] is the printer name. A
+                                // printerparts[0] is the connect id and printerparts[1] is the printer name. A
                                 // printer name that itself contains a comma is cut short at that
                                 // comma.
-                                var ppp = printer.Split(',');
-                                g.put<int>(e, new string[] { selectedproduct.uuid, ppp[0], ppp[1] });
+                                var printerparts = printer.Split(',');
+                                g.put<int>(e, new string[] { selectedproduct.uuid, printerparts[0], printerparts[1] });
                             }
                             else
                             {
@@ -962,8 +962,8 @@ namespace coil.Client.Pages.M
                         {
                             if (!string.IsNullOrEmpty(printer))
                             {
-                                var ppp = printer.Split(',');
-                                g.put<int>("labeltask", new string[] { procinfo.TaskId, ppp[0], ppp[1] });
+                                var printerparts = printer.Split(',');
+                                g.put<int>("labeltask", new string[] { procinfo.TaskId, printerparts[0], printerparts[1] });
                             }
                             else
                             {
