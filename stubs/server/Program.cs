@@ -65,9 +65,9 @@ public class Program
             try
             {
                 var j = JObject.Parse(body);
-                string S(string n) => j[n] is JToken t ? (t.Type == JTokenType.String ? (string)t! : t.ToString(Formatting.None)) : "";
-                if (S("corp") == "" || S("method") == "") throw new Exception("corp 和 method 不能为空");
-                var n = await notifier.Send(S("corp"), S("method"), S("id"), S("value"));
+                string Field(string n) => j[n] is JToken t ? (t.Type == JTokenType.String ? (string)t! : t.ToString(Formatting.None)) : "";
+                if (Field("corp") == "" || Field("method") == "") throw new Exception("corp 和 method 不能为空");
+                var n = await notifier.Send(Field("corp"), Field("method"), Field("id"), Field("value"));
                 return Results.Text(n.ToString(), "application/json", Encoding.UTF8, 200);
             }
             catch (Exception ex) { return Reply(400, ex.Message); }

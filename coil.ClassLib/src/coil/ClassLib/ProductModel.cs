@@ -118,10 +118,10 @@ namespace coil.ClassLib {
             // coil length at density 7.85.
             if (c.加工类型 == "横剪") {
                 if (o == null || o.单包张数 == 0) {
-                    var 长度 = u.卷长(m.厚度, m.宽度, m.重量, 7.85);
+                    var 卷长 = u.卷长(m.厚度, m.宽度, m.重量, 7.85);
                     // Rounds up so a partial last sheet still counts, e.g. length 1000 / 300 gives
                     // 4 sheets.
-                    var 张数 = Math.Ceiling(长度 / d.长度);
+                    var 张数 = Math.Ceiling(卷长 / d.长度);
                     o = new 加工订单() {
                         单包张数 = (int)张数
                     };

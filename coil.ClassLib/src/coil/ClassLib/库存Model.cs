@@ -271,9 +271,9 @@ namespace coil.ClassLib
                 // = 417.
                 if (o == null || o.单包张数 == 0)
                 {
-                    var v = u.卷长(m.厚度, m.宽度, m.重量, 7.85);
-                    var min = Math.Ceiling(v / d.长度);
-                    o = new 加工订单 { 单包张数 = (int)min };
+                    var 卷长 = u.卷长(m.厚度, m.宽度, m.重量, 7.85);
+                    var 张数 = Math.Ceiling(卷长 / d.长度);
+                    o = new 加工订单 { 单包张数 = (int)张数 };
                     // A zero requested count means the whole coil is cut, so the record takes the
                     // full source weight and the computed sheet count.
                     if (d.数量 == 0)
@@ -284,17 +284,14 @@ namespace coil.ClassLib
                     else
                     {
                         this.数量 = d.数量;
-                        var w = u.单重(d.厚度, d.宽度, d.长度, 7.85) * d.数量;
-                        this.重量 = w;
+                        this.重量 = u.单重(d.厚度, d.宽度, d.长度, 7.85) * d.数量;
                     }
                 }
                 else
                 {
                     // With a known pack size, weight comes from single-sheet weight times sheets
                     // per pack, and the customer comes from the order.
-                    var w = u.单重(d.厚度, d.宽度, d.长度, 7.85) * o.单包张数;
-
-                    this.重量 = w;
+                    this.重量 = u.单重(d.厚度, d.宽度, d.长度, 7.85) * o.单包张数;
                     this.数量 = o.单包张数;
                     this.客户 = o.客户;
                 }

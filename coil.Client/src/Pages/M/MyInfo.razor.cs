@@ -339,7 +339,7 @@ namespace coil.Client.Pages.M
                         refreshme();
                         return Task.CompletedTask;
                     },
-                    OnEditAsync = (EditContext) =>
+                    OnEditAsync = (context) =>
                     {
                         var i = 0;
                         // A code that is already present in the local corplist is rejected before
