@@ -243,6 +243,9 @@ namespace coil.Tests
             page.WaitForAssertion(() => page.FindAll("button").First(b => b.TextContent == "分割2").Click());
             Read("AAAA");
             page.WaitForAssertion(() => Assert.Equal(tasks, page.Find("table.table-bordered tbody").TextContent));
+            // A second run on AAAA cuts by AAAA's own setting, not by the one the split on BBBB chose.
+            page.Find("input[value=自动生成]").Click();
+            page.WaitForAssertion(() => Assert.Equal(tasks + tasks, page.Find("table.table-bordered tbody").TextContent));
         }
 
         [Fact]

@@ -468,8 +468,9 @@ namespace coil.Client.Pages.M
         /// <summary>
         /// This loads the processing order and the stock for the entered coil number from a single
         /// JSON reply that has "proc" and "stock" parts. procinfo is reset to the new material,
-        /// which also clears the task selection. On any failure the material panel is hidden and
-        /// the split selection goes back to 0.
+        /// which also clears the task selection, and the split selection and its cutting setting go
+        /// back to their defaults. On any failure the material panel is hidden and the split
+        /// selection goes back to 0.
         /// </summary>
         private void getprocinfo()
         {
@@ -494,6 +495,7 @@ namespace coil.Client.Pages.M
                 }
                 splitlist.Clear();
                 splitidx = 0;
+                lcut = new();
                 if (splitcount > 1)
                 {
                     // Split buttons are only shown when the material's entry doc is not this
