@@ -142,9 +142,9 @@ g.gdata.ProcError(ex);
 
     public override void OnBackPressed()
     {
-		        base.OnBackPressed();
 				if(g.me.IsHome) //回到主界面则退出
 				{
+		        base.OnBackPressed();
 					Application.Current?.Quit();
 					this.FinishActivity(0);
 			this.Finish();

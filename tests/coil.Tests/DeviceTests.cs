@@ -44,6 +44,7 @@ namespace coil.Tests
             g.me.IsHome = false;
             activity.OnBackPressed();
             Assert.Equal("Back", key);
+            Assert.False(activity.IsFinishing);
         }
     }
 }
