@@ -1,10 +1,12 @@
 // Stand-in for the coil server's data and its methods (see Program.cs): every grClient.put method the pages call,
 // answered from an in-memory store seeded from seed.json, using coil.ClassLib's models and rules. Data is kept
 // per company; the asking user's company is that of the user found by the UserId header (else the CorpId header,
-// else "hy", the unlinked pseudo-company). Print jobs are recorded and logged, not printed.
+// else "hy", the unlinked pseudo-company). Print jobs are recorded and logged, not printed. Passwords are kept as
+// salted hashes.
 using System.Collections;
 using System.ComponentModel.DataAnnotations;
 using coil.ClassLib;
+using Microsoft.AspNetCore.Identity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -226,7 +228,7 @@ public class Store
     {
         var pwd = c.Str();
         if (pwd == "") throw new Exception("密码不能为空");
-        c.NeedUser().密码 = pwd;
+        c.NeedUser().密码 = new PasswordHasher<UserInfoModel>().HashPassword(c.NeedUser(), pwd);
         return 1;
     }
 

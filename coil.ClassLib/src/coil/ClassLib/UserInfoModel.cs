@@ -20,7 +20,7 @@ namespace coil.ClassLib
         /// <summary>
         /// 密码
         /// </summary>
-        [StringLength(10)]
+        [StringLength(100)]
         [Display(Name = "密码")]
         [DataType(DataType.Password)]
         public string 密码 { get; set; } = "";
