@@ -228,7 +228,8 @@ public class Store
     {
         var pwd = c.Str();
         if (pwd == "") throw new Exception("密码不能为空");
-        c.NeedUser().密码 = new PasswordHasher<UserInfoModel>().HashPassword(c.NeedUser(), pwd);
+        var user = c.NeedUser();
+        user.密码 = new PasswordHasher<UserInfoModel>().HashPassword(user, pwd);
         return 1;
     }
 
